@@ -1,0 +1,181 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+    
+    
+    [CompilerType(default(CompilerElementType))]
+    public class ELREDORSalesReservationUIBuilder : ELREDORReservationUIBuilder
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_ELREDORSalesReservationUIBuilderId;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> cocStackMap;
+        [DebuggerHidden()]
+        public ELREDORSalesReservationUIBuilder()
+        {
+        }
+        
+        [GeneratedCode("xppc", "7.0.0.0")]
+        static ELREDORSalesReservationUIBuilder()
+        {
+            try
+            {
+                Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("ELREDORSalesReservationUIBuilder");
+                ELREDORSalesReservationUIBuilder.__k_ELREDORSalesReservationUIBuilderId = (int)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("ELREDORSalesReservationUIBuilder");
+            }
+            catch (Exception __exception)
+            {
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", __exception);
+            }
+        }
+        
+        public override int handle()
+        {
+            return __k_ELREDORSalesReservationUIBuilderId;
+        }
+        
+        [DebuggerStepThrough()]
+        protected override bool __shouldCallNew(Type type)
+        {
+            return type == typeof(Dynamics.AX.Application.ELREDORSalesReservationUIBuilder);
+        }
+        
+        [DebuggerHidden()]
+        protected override Microsoft.Dynamics.Ax.Xpp.NoYes getAllowOverrideTimeFence()
+        {
+            if (ELREDORSalesReservationUIBuilderCoCHelper.getAllowOverrideTimeFenceList.Count > 0)
+            {
+                Stack<int> retIdx = null;
+                try
+                {
+                    retIdx = this.getCoCStack("getAllowOverrideTimeFence");
+                    retIdx.Push(0);
+                    return ELREDORSalesReservationUIBuilderCoCHelper.nextGetAllowOverrideTimeFence(this);
+                }
+                finally
+                {
+                    retIdx.Pop();
+                    if (retIdx.Count <= 0)
+                    {
+                        removeCoCStack("getAllowOverrideTimeFence");
+                    }
+                }
+            }
+            else
+            {
+                return this.getAllowOverrideTimeFenceOriginal();
+            }
+        }
+        
+        protected Microsoft.Dynamics.Ax.Xpp.NoYes getAllowOverrideTimeFenceOriginal()
+        {
+            bool __runOriginal = false;
+            Microsoft.Dynamics.Ax.Xpp.NoYes retValue;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORSalesReservationUIBuilder.xpp", "Dynamics.AX.Application.ELREDORSalesReservationUIBuilder::getAllowOverrideTimeFence", 10);
+                __runOriginal = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORSalesReservationUIBuilder.getAllowOverrideTimeFence", 1, "ixsalio");
+                retValue = ELREDORParameters.find().SalesReservationsAllowOverrideTimeFence;
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORSalesReservationUIBuilder.xpp", "Dynamics.AX.Application.ELREDORSalesReservationUIBuilder::getAllowOverrideTimeFence", 10);
+                if (__runOriginal)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORSalesReservationUIBuilder.getAllowOverrideTimeFence", 1, "ixsalio");
+                }
+            }
+            return retValue;
+        }
+        
+        private Stack<int> getCoCStack(string __s)
+        {
+            if (this.cocStackMap == null)
+            {
+                this.cocStackMap = new Dictionary<string, Stack<int>>();
+            }
+            Stack<int> idx = null;
+            if (this.cocStackMap.TryGetValue(__s, out idx))
+            {
+                return idx;
+            }
+            idx = new Stack<int>();
+            this.cocStackMap.Add(__s, idx);
+            return idx;
+        }
+        
+        private void removeCoCStack(string __s)
+        {
+            this.cocStackMap.Remove(__s);
+        }
+        
+        public ELREDORSalesReservationUIBuilder(XppObjectBase _prms1, SysOperationController _prms2, string _prms3) : 
+                base(_prms1, _prms2, _prms3)
+        {
+            if (__shouldCallNew(typeof(Dynamics.AX.Application.ELREDORSalesReservationUIBuilder)))
+            {
+                base.@new(_prms1, _prms2, _prms3);
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(Dynamics.AX.Application.ELREDORSalesReservationUIBuilder), this);
+            }
+        }
+        
+        public class ELREDORSalesReservationUIBuilderCoCHelper
+        {
+            public static List<ELREDORSalesReservationUIBuilder.GetAllowOverrideTimeFenceDelegate> getAllowOverrideTimeFenceList = new List<ELREDORSalesReservationUIBuilder.GetAllowOverrideTimeFenceDelegate>(4);
+            public static List<System.Type> getAllowOverrideTimeFenceTypeList = new List<System.Type>(4);
+            
+            [DebuggerHidden()]
+            public static Microsoft.Dynamics.Ax.Xpp.NoYes nextGetAllowOverrideTimeFence(ELREDORSalesReservationUIBuilder instance)
+            {
+                Stack<int> stackHandle_stackVar0 = instance.getCoCStack("getAllowOverrideTimeFence");
+                Stack<int> idxStack = stackHandle_stackVar0;
+                if (stackHandle_stackVar0 != null && getAllowOverrideTimeFenceList != null && idxStack.Count != 0)
+                {
+                    int idx;
+                    if ((idx = idxStack.Peek()) < getAllowOverrideTimeFenceList.Count)
+                    {
+                        while (idx < getAllowOverrideTimeFenceTypeList.Count)
+                        {
+                            bool equals = instance.GetType().Equals(getAllowOverrideTimeFenceTypeList[idx]) || instance.GetType().IsSubclassOf(getAllowOverrideTimeFenceTypeList[idx]);
+                            if (equals)
+                            {
+                                break;
+                            }
+                            idx++;
+                        }
+                        if (idx >= getAllowOverrideTimeFenceList.Count)
+                        {
+                            idxStack.Pop();
+                            idxStack.Push(idx);
+                        }
+                        else
+                        {
+                            ELREDORSalesReservationUIBuilder.GetAllowOverrideTimeFenceDelegate del = getAllowOverrideTimeFenceList[idx];
+                            ELREDORSalesReservationUIBuilder __get_instance = instance;
+                            Stack<int> __get_idxStack = idxStack;
+                            __get_idxStack.Pop();
+                            __get_idxStack.Push(idx + 1);
+                            return del(__get_instance);
+                        }
+                    }
+                }
+                return instance.getAllowOverrideTimeFenceOriginal();
+            }
+        }
+        
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes GetAllowOverrideTimeFenceDelegate(ELREDORSalesReservationUIBuilder p0);
+    }
+}
