@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
     
-    public abstract class ELREDORReservation : XppObjectBase
+    public abstract partial class ELREDORReservation : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_ELREDORReservationId;

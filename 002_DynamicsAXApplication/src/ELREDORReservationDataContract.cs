@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
     
     
     [CompilerType(default(CompilerElementType))]
-    public abstract class ELREDORReservationDataContract : XppObjectBase
+    public abstract partial class ELREDORReservationDataContract : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_ELREDORReservationDataContractId;

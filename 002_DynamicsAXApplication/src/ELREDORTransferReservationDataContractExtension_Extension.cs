@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
     /// </summary>
     [Dynamics.AX.Application.Attributes.DataContract]
     [SysOperationContractProcessing("ELREDORTransferReservationUIBuilder")]
-    public class ELREDORTransferReservationDataContract : ELREDORReservationDataContract
+    public partial class ELREDORTransferReservationDataContract : ELREDORReservationDataContract
     {
         /// <summary>
         /// Gets or sets the packed query.

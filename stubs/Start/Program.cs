@@ -1,0 +1,65 @@
+// Stand-in for the ERP application platform's host: loads a data file, runs a menu item's main or opens
+// a form, answers the dialog from Name=value pairs, prints the infolog and the changed tables, and saves
+// the data back.   Start <data.json> <menu item | form> [Name=value ...]
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+
+public static class Host
+{
+    public static int Main(string[] args)
+    {
+        if (args.Length < 2) { Console.Error.WriteLine("usage: Start <data.json> <menu item | form> [Name=value ...]"); return 2; }
+        return Run(args[0], args[1], args.Skip(2).ToArray(), Console.Out);
+    }
+
+    public static int Run(string dataFile, string target, string[] answers, TextWriter output)
+    {
+        SysOperationController.Output = output.WriteLine;
+        DataStore.Load(File.ReadAllText(dataFile));
+        SysOperationController.DialogAnswers = answers.Select(a => a.Split('=', 2)).Select(p => new System.Collections.Generic.KeyValuePair<string, string>(p[0], p.Length > 1 ? p[1] : "")).ToList();
+        var model = typeof(ELREDORParameters).Assembly;
+        var code = 0;
+        try
+        {
+            var form = model.GetType("Dynamics.AX.Application.Forms." + target) ?? typeof(Dynamics.AX.Application.Forms.InventParameters).Assembly.GetType("Dynamics.AX.Application.Forms." + target);
+            var menuItem = model.GetType("Dynamics.AX.Application." + target);
+            if (form != null) OpenForm((FormRun)Activator.CreateInstance(form), output);
+            else if (menuItem?.GetMethod("main", BindingFlags.Public | BindingFlags.Static) is MethodInfo main) main.Invoke(null, new object[] { new Args() });
+            else throw new XppException("No menu item or form " + target + ".");
+        }
+        catch (Exception e)
+        {
+            var inner = e is TargetInvocationException t && t.InnerException != null ? t.InnerException : e;
+            DataStore.TtsAbort();
+            Global.error(inner.Message);
+            code = 1;
+        }
+        output.WriteLine("Infolog:");
+        foreach (var (level, text) in Infolog.Lines) output.WriteLine("  " + level + ": " + text);
+        foreach (var table in DataStore.Changed.Where(t => !DataStore.TempTables.Contains(t)).OrderBy(t => t))
+        {
+            output.WriteLine("Changed " + table + ":");
+            foreach (var row in DataStore.TableJson(table)[table].AsArray()) output.WriteLine("  " + row.ToJsonString());
+        }
+        File.WriteAllText(dataFile, DataStore.Save());
+        return code;
+    }
+
+    private static void OpenForm(FormRun form, TextWriter output)
+    {
+        form.init();
+        foreach (var ds in form.DataSources)
+        {
+            output.WriteLine("Form " + form.args().name() + ", data source " + ds.Name + ": " + ds.Rows.Count + " rows");
+            var fields = form.Metadata.Grid;
+            if (fields.Count == 0) continue;
+            output.WriteLine("  " + string.Join(" | ", fields));
+            foreach (var row in ds.Rows)
+                output.WriteLine("  " + string.Join(" | ", fields.Select(f => PredefinedFunctions.Text(row.FieldByName(f)))));
+        }
+    }
+}
