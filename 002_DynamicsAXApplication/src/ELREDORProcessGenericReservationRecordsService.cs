@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsService.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsService::qtyReleasedWithOpenWork", 142u);
-				if (_action == ExtensibleEnumValues.ELREDORReservationAction_Values.Unreservation)
+				if (_action != ExtensibleEnumValues.ELREDORReservationAction_Values.Unreservation)
 				{
 					return 0m;
 				}

@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                 }
                 ELREDORTransferReservationServiceController controller = construct();
                 ELREDORTransferReservationDataContract args = (ELREDORTransferReservationDataContract)controller.getDataContractObject();
-                args.parmTimeFence(ELREDORParameters.find().SalesReservationsTimeFence);
+                args.parmTimeFence(ELREDORParameters.find().TransferReservationsTimeFence);
                 controller.parmExecutionMode(SysOperationExecutionMode.Synchronous);
                 controller.parmLoadFromSysLastValue(false);
                 controller.startOperation();
