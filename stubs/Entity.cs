@@ -56,6 +56,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (ctx.Operation != DataEntityDatabaseOperation.Insert)
                 foreach (var ds in ctx.DataSources)
                 {
+                    ds.getBuffer().RecId = ctx.getEntityRecord().RecId;
                     var found = doFindDataSource(ctx, ds);
                     if (found == null || found.RecId == 0) throw new XppException("The record to " + ctx.Operation.ToString().ToLower() + " was not found in " + ds.Name + ".");
                     ds.getBuffer().data(found);

@@ -150,7 +150,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return Convert.ChangeType(v, type, CultureInfo.InvariantCulture);
         }
 
-        internal void Load(Dictionary<string, object> row)
+        public void Load(Dictionary<string, object> row)
         {
             values = new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
             original = row;

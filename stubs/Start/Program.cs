@@ -27,7 +27,10 @@ public static class Host
         {
             var form = model.GetType("Dynamics.AX.Application.Forms." + target) ?? typeof(Dynamics.AX.Application.Forms.InventParameters).Assembly.GetType("Dynamics.AX.Application.Forms." + target);
             var menuItem = model.GetType("Dynamics.AX.Application." + target);
-            if (form != null) OpenForm((FormRun)Activator.CreateInstance(form), output);
+            var entity = target.EndsWith(".export") || target.EndsWith(".import") ? model.GetType("Dynamics.AX.Application." + target.Substring(0, target.Length - 7)) : null;
+            if (entity != null && target.EndsWith(".export")) Export(entity, output);
+            else if (entity != null) Import(entity, output);
+            else if (form != null) OpenForm((FormRun)Activator.CreateInstance(form), output);
             else if (menuItem?.GetMethod("main", BindingFlags.Public | BindingFlags.Static) is MethodInfo main) main.Invoke(null, new object[] { new Args() });
             else throw new XppException("No menu item or form " + target + ".");
         }
@@ -35,7 +38,7 @@ public static class Host
         {
             var inner = e is TargetInvocationException t && t.InnerException != null ? t.InnerException : e;
             DataStore.TtsAbort();
-            Global.error(inner.Message);
+            if (inner.Message != Infolog.LastMessage) Global.error(inner.Message);
             code = 1;
         }
         output.WriteLine("Infolog:");
@@ -47,6 +50,52 @@ public static class Host
         }
         File.WriteAllText(dataFile, DataStore.Save());
         return code;
+    }
+
+    // Data management: an entity is a view over its data source table (one data source here); its
+    // staging table has the entity's fields plus DefinitionGroup, ExecutionId and TransferStatus.
+    private static Common Staging(Type entity) => Names.NewRecord(Names.TableId(entity.Name.Replace("Entity", "Staging")));
+    private static string[] EntityFields(Common entity, Common staging) =>
+        entity.GetType().GetProperties().Where(p => p.DeclaringType == entity.GetType() && staging.GetType().GetProperty(p.Name) != null).Select(p => p.Name).ToArray();
+
+    private static void Export(Type entityType, TextWriter output)
+    {
+        var persister = (DataEntityPersister)Activator.CreateInstance(entityType.GetNestedType("__Persister__", BindingFlags.NonPublic), true);
+        var source = (Common)Activator.CreateInstance(persister.GetType().GetField("m_" + entityType.Name.Replace("Entity", "")).FieldType);
+        foreach (var row in DataStore.Rows(source.TableName).ToList())
+        {
+            var entity = (Common)Activator.CreateInstance(entityType);
+            var record = Names.NewRecord(source.TableId); record.Load(row);
+            persister.ReadEntity(new DataEntityRuntimeContext(DataEntityDatabaseOperation.None, entity, persister), record);
+            var staging = Staging(entityType);
+            foreach (var f in EntityFields(entity, staging)) staging.FieldSet(entity.FieldByName(f), Names.FieldId(staging.TableId, f));
+            staging.FieldSet("Export", Names.FieldId(staging.TableId, "ExecutionId"));
+            staging.FieldSet(DMFTransferStatus.Completed, Names.FieldId(staging.TableId, "TransferStatus"));
+            staging.Insert();
+        }
+    }
+
+    private static void Import(Type entityType, TextWriter output)
+    {
+        var staging = Staging(entityType);
+        foreach (var row in DataStore.Rows(staging.TableName).ToList())
+        {
+            staging.Load(row);
+            var entity = (Common)Activator.CreateInstance(entityType);
+            foreach (var f in EntityFields(entity, staging)) entity.FieldSet(staging.FieldByName(f), Names.FieldId(entity.TableId, f));
+            var persister = Activator.CreateInstance(entityType.GetNestedType("__Persister__", BindingFlags.NonPublic), true);
+            var source = (Common)persister.GetType().GetField("m_" + entityType.Name.Replace("Entity", "")).GetValue(persister);
+            var existing = DataStore.Rows(source.TableName).FirstOrDefault();
+            var status = DMFTransferStatus.Completed;
+            try
+            {
+                if (existing == null) entity.Insert();
+                else { entity.RecId = Convert.ToInt64(existing["RecId"]); entity.Update(); }
+            }
+            catch (XppException) { DataStore.TtsAbort(); status = DMFTransferStatus.Error; }
+            staging.FieldSet(status, Names.FieldId(staging.TableId, "TransferStatus"));
+            staging.Update();
+        }
     }
 
     private static void OpenForm(FormRun form, TextWriter output)
