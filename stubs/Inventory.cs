@@ -181,8 +181,8 @@ namespace Dynamics.AX.Application
         protected Args callerArgs;
         public Args parmCallerArgs(Args value = null) => callerArgs = value ?? callerArgs;
         protected string TransId() => Convert.ToString(DataStore.Rows("InventTransOrigin").FirstOrDefault(r => Convert.ToInt64(r["RecId"]) == ((InventTrans)callerArgs.record()).InventTransOrigin)?["InventTransId"]);
-        /// <summary>Quantities of one lot are not split by batch here: no carrier is handed back.</summary>
-        public PmfQtyDataCarrier pdsCheckSameLotQuantities(InventDim dim, decimal qty) => null;
+        /// <summary>Quantities of one lot are not split by batch here: the carrier holds the lot's quantity as given.</summary>
+        public PmfQtyDataCarrier pdsCheckSameLotQuantities(InventDim dim, decimal qty) { var carrier = new PmfQtyDataCarrier(); carrier.parmInventQty(qty); return carrier; }
     }
 
     public class WhsInventOnHandReserve : InventOnHandReserveBase

@@ -279,8 +279,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         private static readonly Dictionary<string, string> host = new Dictionary<string, string>
         {
-            ["@SYS94314"] = "No inventory movement was found for the transaction.",
-            ["@SYS79582"] = "The inventory transaction was not found.",
+            ["@SYS94314"] = "Marking is not allowed for the inventory transaction.",
+            ["@SYS79582"] = "The inventory movement of the transaction was not found.",
             ["@SYS116029"] = "%1 has completed.",
             ["@SYS7669"] = "Reservation",
             ["@PRO1848"] = "Reservation",
