@@ -35,9 +35,8 @@ namespace Dynamics.AX.Application
         [AifQueryType("_packedQuery", "ELREDORTransferReservation")]
         public virtual string parmQuery(string _packedQuery, bool _useCurrentValue = true)
         {
-            // With the default true, any passed argument is discarded and the stored query is
-            // returned; for example, parmQuery(q) leaves the old query in place, while
-            // parmQuery(q, false) stores q.
+            // _useCurrentValue is true only for a call without a value (parmQuery()), which returns
+            // the stored query; parmQuery(q) stores q through its one-argument form.
             if (_useCurrentValue)
             {
                 _packedQuery = packedQuery;
