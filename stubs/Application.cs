@@ -54,7 +54,6 @@ namespace Dynamics.AX.Application
         public Query query() => queryValue;
         public Common record(Common record = null) { if (record != null) recordValue = record; return recordValue; }
         public object caller() => callerValue;
-        public string Name;
     }
 
     public enum SchedDirection { None = 0, Forward = 1, Backward = 2 }

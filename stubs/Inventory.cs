@@ -42,6 +42,9 @@ namespace Dynamics.AX.Application
         public InventTransOrigin() : base(__k_InventTransOriginId) { }
         public string InventTransId { get => (string)F("InventTransId"); set => S("InventTransId", value); }
         public string ItemId { get => (string)F("ItemId"); set => S("ItemId", value); }
+
+        /// <summary>The lot (InventTransId) of an origin record, or null when there is no such origin.</summary>
+        public static string transIdOf(long recId) => DataStore.Rows("InventTransOrigin").FirstOrDefault(r => Convert.ToInt64(r["RecId"]) == recId)?["InventTransId"] is object id ? Convert.ToString(id) : null;
     }
 
     public class InventTrans : Common
@@ -68,7 +71,7 @@ namespace Dynamics.AX.Application
         /// <summary>The movement of the order line that this transaction belongs to, or null.</summary>
         public InventMovement inventMovement(bool noThrow = false)
         {
-            var transId = Convert.ToString(DataStore.Rows("InventTransOrigin").FirstOrDefault(r => Convert.ToInt64(r["RecId"]) == InventTransOrigin)?["InventTransId"]);
+            var transId = Dynamics.AX.Application.InventTransOrigin.transIdOf(InventTransOrigin);
             foreach (var line in new Common[] { new SalesLine(), new InventTransferLine() })
             {
                 line.Find(line.TableId);
@@ -180,7 +183,7 @@ namespace Dynamics.AX.Application
     {
         protected Args callerArgs;
         public Args parmCallerArgs(Args value = null) => callerArgs = value ?? callerArgs;
-        protected string TransId() => Convert.ToString(DataStore.Rows("InventTransOrigin").FirstOrDefault(r => Convert.ToInt64(r["RecId"]) == ((InventTrans)callerArgs.record()).InventTransOrigin)?["InventTransId"]);
+        protected string TransId() => InventTransOrigin.transIdOf(((InventTrans)callerArgs.record()).InventTransOrigin);
         /// <summary>Quantities of one lot are not split by batch here: the carrier holds the lot's quantity as given.</summary>
         public PmfQtyDataCarrier pdsCheckSameLotQuantities(InventDim dim, decimal qty) { var carrier = new PmfQtyDataCarrier(); carrier.parmInventQty(qty); return carrier; }
     }
@@ -197,6 +200,6 @@ namespace Dynamics.AX.Application
     {
         /// <summary>Marking is allowed unless the transaction is marked against an origin that no longer exists.</summary>
         public static bool markingAllowed(InventTrans trans) =>
-            trans.MarkingRefInventTransOrigin == 0 || DataStore.Rows("InventTransOrigin").Any(r => Convert.ToInt64(r["RecId"]) == trans.MarkingRefInventTransOrigin);
+            trans.MarkingRefInventTransOrigin == 0 || InventTransOrigin.transIdOf(trans.MarkingRefInventTransOrigin) != null;
     }
 }

@@ -204,8 +204,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void Add(int fieldId, int mode) => Items.Add((fieldId, mode));
     }
 
-    public interface ICursorMarker { }
-
     public static class TrueFalseHelper
     {
         public static bool TrueFalse(object value) => value switch
@@ -291,7 +289,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static string GetLabel(string module, string id)
         {
-            var key = id.StartsWith("@") && !id.StartsWith("@" + module) ? id : id.TrimStart('@');
+            var key = id.TrimStart('@');
             if (host.TryGetValue(id, out var text)) return text;
             if (model == null)
             {

@@ -24,6 +24,13 @@ public class JobTests
         return (output.ToString(), JsonNode.Parse(File.ReadAllText(file)).AsObject());
     }
 
+    private static string Copy(string example)
+    {
+        var file = Path.GetTempFileName();
+        File.Copy(Path.Combine(AppContext.BaseDirectory, "examples", example), file, true);
+        return file;
+    }
+
     private static decimal Reserved(JsonObject data, long origin) => -data["tables"]["InventTrans"].AsArray()
         .Where(t => (long)t["InventTransOrigin"] == origin && (string)t["StatusIssue"] == "ReservPhysical").Sum(t => (decimal)t["Qty"]);
 
@@ -82,8 +89,7 @@ public class JobTests
     [Fact]
     public void PrepareFiltersByStatusPerActionWithoutDuplicates()
     {
-        var file = Path.GetTempFileName();
-        File.Copy(Path.Combine(AppContext.BaseDirectory, "examples", "sales.json"), file, true);
+        var file = Copy("sales.json");
         Host.Run(file, "ELREDORPrepareGenericReservationRecordsController", new[] { "parmReservationAction=Unreservation", "parmReservationId=U" }, new StringWriter());
         Host.Run(file, "ELREDORPrepareGenericReservationRecordsController", new[] { "parmReservationAction=Reservation", "parmReservationId=R" }, new StringWriter());
         Host.Run(file, "ELREDORPrepareGenericReservationRecordsController", new[] { "parmReservationAction=Reservation", "parmReservationId=R" }, new StringWriter());
@@ -127,8 +133,7 @@ public class JobTests
     public void ProcessReportsMissingTransactionsAndMovements()
     {
         // after preparing, InventTrans 200 is removed, the origin of 203 loses its sales line and 204 is marked against a missing origin
-        var file = Path.GetTempFileName();
-        File.Copy(Path.Combine(AppContext.BaseDirectory, "examples", "sales.json"), file, true);
+        var file = Copy("sales.json");
         Host.Run(file, "ELREDORPrepareGenericReservationRecordsController", new[] { "parmReservationAction=Reservation", "parmReservationId=P" }, new StringWriter());
         var data = JsonNode.Parse(File.ReadAllText(file)).AsObject();
         var trans = data["tables"]["InventTrans"].AsArray();
@@ -151,8 +156,7 @@ public class JobTests
     {
         var (output, _) = Process(d => { }, "Reservation", "?");
         Assert.Contains("Lookup parmReservationId: P", output);
-        var file = Path.GetTempFileName();
-        File.Copy(Path.Combine(AppContext.BaseDirectory, "examples", "sales.json"), file, true);
+        var file = Copy("sales.json");
         Host.Run(file, "ELREDORPrepareGenericReservationRecordsController", new[] { "parmReservationAction=Unreservation", "parmReservationId=A" }, new StringWriter());
         Host.Run(file, "ELREDORPrepareGenericReservationRecordsController", new[] { "parmReservationAction=Reservation", "parmReservationId=B" }, new StringWriter());
         var form = new StringWriter();

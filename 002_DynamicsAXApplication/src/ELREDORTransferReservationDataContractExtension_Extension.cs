@@ -1,7 +1,7 @@
 /*
  * Stores a packed query for transfer reservations and runs the sales reservation service through a
- * controller. The transfer contract's parmQuery stores the query that a call with a value
- * gives it and returns the stored one to a call without. The controller's constructor calls @new, which binds the
+ * controller. The transfer contract's parmQuery stores a query given to it and returns the
+ * stored one when none is given. The controller's constructor calls @new, which binds the
  * controller to ELREDORSalesReservationService.processOperation. main builds the controller and
  * fills the sales contract's time fence from the module parameters. It then turns off loading of
  * last-used values and starts the operation synchronously.

@@ -58,10 +58,13 @@ public static class Host
     private static string[] EntityFields(Common entity, Common staging) =>
         entity.GetType().GetProperties().Where(p => p.DeclaringType == entity.GetType() && staging.GetType().GetProperty(p.Name) != null).Select(p => p.Name).ToArray();
 
+    private static DataEntityPersister Persister(Type entity) => (DataEntityPersister)Activator.CreateInstance(entity.GetNestedType("__Persister__", BindingFlags.NonPublic), true);
+    private static Common Source(Type entity, DataEntityPersister persister) => (Common)persister.GetType().GetField("m_" + entity.Name.Replace("Entity", "")).GetValue(persister);
+
     private static void Export(Type entityType, TextWriter output)
     {
-        var persister = (DataEntityPersister)Activator.CreateInstance(entityType.GetNestedType("__Persister__", BindingFlags.NonPublic), true);
-        var source = (Common)Activator.CreateInstance(persister.GetType().GetField("m_" + entityType.Name.Replace("Entity", "")).FieldType);
+        var persister = Persister(entityType);
+        var source = Source(entityType, persister);
         foreach (var row in DataStore.Rows(source.TableName).ToList())
         {
             var entity = (Common)Activator.CreateInstance(entityType);
@@ -78,13 +81,12 @@ public static class Host
     private static void Import(Type entityType, TextWriter output)
     {
         var staging = Staging(entityType);
+        var source = Source(entityType, Persister(entityType));
         foreach (var row in DataStore.Rows(staging.TableName).ToList())
         {
             staging.Load(row);
             var entity = (Common)Activator.CreateInstance(entityType);
             foreach (var f in EntityFields(entity, staging)) entity.FieldSet(staging.FieldByName(f), Names.FieldId(entity.TableId, f));
-            var persister = Activator.CreateInstance(entityType.GetNestedType("__Persister__", BindingFlags.NonPublic), true);
-            var source = (Common)persister.GetType().GetField("m_" + entityType.Name.Replace("Entity", "")).GetValue(persister);
             var existing = DataStore.Rows(source.TableName).FirstOrDefault();
             var status = DMFTransferStatus.Completed;
             try
