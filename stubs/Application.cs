@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
         public static Date getToday(Timezone zone) => DataStore.Today ?? new Date(DateTime.Today);
     }
 
-    /// <summary>Working days from the calendar dates in table WorkCalendarDate (WorkTimeControl Closed = not working).</summary>
+    /// <summary>Days counted forward or backward: every day when calendarDays is Yes, else only working days of the calendar in table WorkCalendarDate (WorkTimeControl Closed = not working).</summary>
     public class WorkCalendarSched : XppObjectBase
     {
         public Date schedDate(SchedDirection direction, Date fromDate, int days, NoYes calendarDays, string calendarId, string calendarId2)
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application
             var step = direction == SchedDirection.Backward ? -1 : 1;
             var date = fromDate.Value;
             for (int i = 0; i < days; i++)
-                do date = date.AddDays(step); while (closed.Contains(date));
+                do date = date.AddDays(step); while (calendarDays == NoYes.No && closed.Contains(date));
             return new Date(date);
         }
     }

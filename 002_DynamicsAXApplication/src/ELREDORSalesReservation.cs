@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application
                 ELREDORParameters _elredorParameters = ELREDORParameters.find();
                 if (_elredorParameters.SalesReservationsWorkingDays != NoYes.No)
                 {
-                    _dateToReturn = _workCalendarSched.schedDate(SchedDirection.Forward, DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()), this.timeFence, NoYes.Yes, _elredorParameters.SalesReservationsCalendarId, _elredorParameters.SalesReservationsCalendarId);
+                    _dateToReturn = _workCalendarSched.schedDate(SchedDirection.Forward, DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()), this.timeFence, NoYes.No, _elredorParameters.SalesReservationsCalendarId, _elredorParameters.SalesReservationsCalendarId);
                 }
                 else
                 {

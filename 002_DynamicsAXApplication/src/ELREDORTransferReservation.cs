@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
                 ELREDORParameters parameters = ELREDORParameters.find();
                 if (parameters.TransferReservationsWorkingDays != NoYes.No)
                 {
-                    rangeDate = workCalendarSched.schedDate(SchedDirection.Forward, DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()), this.timeFence, NoYes.Yes, parameters.TransferReservationsCalendarId, parameters.TransferReservationsCalendarId);
+                    rangeDate = workCalendarSched.schedDate(SchedDirection.Forward, DateTimeUtil.getToday(DateTimeUtil.getUserPreferredTimeZone()), this.timeFence, NoYes.No, parameters.TransferReservationsCalendarId, parameters.TransferReservationsCalendarId);
                 }
                 else
                 {
