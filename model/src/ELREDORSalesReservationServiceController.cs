@@ -1,10 +1,8 @@
 /*
- * Stores a packed query for transfer reservations and runs the sales reservation service through a
- * controller. The transfer contract's parmQuery stores a query given to it and returns the
- * stored one when none is given. The controller's constructor calls @new, which binds the
- * controller to ELREDORSalesReservationService.processOperation. main builds the controller and
- * fills the sales contract's time fence from the module parameters. It then turns off loading of
- * last-used values and starts the operation synchronously.
+ * Runs the sales reservation service through a controller. The controller's constructor calls @new,
+ * which binds the controller to ELREDORSalesReservationService.processOperation. main builds the
+ * controller and fills the sales contract's time fence from the module parameters. It then turns off
+ * loading of last-used values and starts the operation synchronously.
  */
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -12,42 +10,6 @@ using Dynamics.AX.Application.Attributes;
 
 namespace Dynamics.AX.Application
 {
-    /// <summary>
-    /// Data contract holding the query for the transfer reservation batch.
-    /// </summary>
-    [Dynamics.AX.Application.Attributes.DataContract]
-    [SysOperationContractProcessing("ELREDORTransferReservationUIBuilder")]
-    public partial class ELREDORTransferReservationDataContract : ELREDORReservationDataContract
-    {
-        /// <summary>
-        /// Gets or sets the packed query.
-        /// </summary>
-        /// <param name="_packedQuery">
-        /// The query.
-        /// </param>
-        /// <param name="_useCurrentValue">
-        /// True to return the current query without changing it.
-        /// </param>
-        /// <returns>
-        /// The query.
-        /// </returns>
-        [DataMember]
-        [AifQueryType("_packedQuery", "ELREDORTransferReservation")]
-        public virtual string parmQuery(string _packedQuery, bool _useCurrentValue = true)
-        {
-            // _useCurrentValue is true only for a call without a value (parmQuery()), which returns
-            // the stored query; parmQuery(q) stores q through its one-argument form.
-            if (_useCurrentValue)
-            {
-                _packedQuery = packedQuery;
-            }
-
-            packedQuery = _packedQuery;
-
-            return packedQuery;
-        }
-    }
-
     /// <summary>
     /// Controller that runs the sales reservation service.
     /// </summary>
