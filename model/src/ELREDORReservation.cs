@@ -278,7 +278,7 @@ namespace Dynamics.AX.Application
                     while (qr.next())
                     {
                         int oldRetryCount = PredefinedFunctions.SwapOutRetryCount();
-                        int doBlock_xppSource_131_retryCnt = PredefinedFunctions.TryStart(ref prefix);
+                        int retryCount = PredefinedFunctions.TryStart(ref prefix);
                         int tryLevel = 0;
 
                         try
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
                                 PredefinedFunctions.SetTryBlockLevelCount(tryLevel);
                                 CLRInterop.setCLRException(exception);
                                 PredefinedFunctions.ttsabort();
-                                if (doBlock_xppSource_131_retryCnt != 0)
+                                if (retryCount != 0)
                                 {
                                     throw;
                                 }
@@ -379,27 +379,25 @@ namespace Dynamics.AX.Application
             public static Query nextParmQuery(ELREDORReservation instance, Query _query, bool _query_default_pressed)
             {
                 Stack<int> calleeStack = instance.getCalleeStack("parmQuery");
-                Stack<int> __d365_coc_temp_stack = calleeStack;
-                bool stackMatchesLengthOfNextLists = calleeStack != null && global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmQueryList   != null && __d365_coc_temp_stack.Count != 0;
-                if (stackMatchesLengthOfNextLists)
+                if (calleeStack != null && parmQueryList != null && calleeStack.Count != 0)
                 {
-                    int everything_from_here_on_is_auto_generated;
-                    if ((everything_from_here_on_is_auto_generated = __d365_coc_temp_stack.Peek()) < global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmQueryList.Count)
+                    int index;
+                    if ((index = calleeStack.Peek()) < parmQueryList.Count)
                     {
-                        while (everything_from_here_on_is_auto_generated < global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmQueryTypeList.Count && !(((object)instance).GetType().Equals(global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmQueryTypeList[everything_from_here_on_is_auto_generated]) || ((object)instance).GetType().IsSubclassOf(global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmQueryTypeList[everything_from_here_on_is_auto_generated])))
+                        while (index < parmQueryTypeList.Count && !(instance.GetType().Equals(parmQueryTypeList[index]) || instance.GetType().IsSubclassOf(parmQueryTypeList[index])))
                         {
-                            everything_from_here_on_is_auto_generated += 1;
+                            index += 1;
                         }
-                        if (everything_from_here_on_is_auto_generated >= global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmQueryList.Count)
+                        if (index >= parmQueryList.Count)
                         {
-                            __d365_coc_temp_stack.Pop();
-                            __d365_coc_temp_stack.Push(everything_from_here_on_is_auto_generated);
+                            calleeStack.Pop();
+                            calleeStack.Push(index);
                         }
                         else
                         {
-                            __d365_coc_temp_stack.Pop();
-                            __d365_coc_temp_stack.Push(everything_from_here_on_is_auto_generated + 1);
-                            return global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmQueryList   [everything_from_here_on_is_auto_generated](instance, _query);
+                            calleeStack.Pop();
+                            calleeStack.Push(index + 1);
+                            return parmQueryList[index](instance, _query);
                         }
                     }
                 }
@@ -410,27 +408,25 @@ namespace Dynamics.AX.Application
             public static int nextParmTimeFence(ELREDORReservation instance, int _timeFence, bool _timeFence_default_pressed)
             {
                 Stack<int> calleeStack = instance.getCalleeStack("parmTimeFence");
-                Stack<int> __d365_coc_temp_stack = calleeStack;
-                bool stackMatchesLengthOfNextLists = calleeStack != null && global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmTimeFenceList   != null && __d365_coc_temp_stack.Count != 0;
-                if (stackMatchesLengthOfNextLists)
+                if (calleeStack != null && parmTimeFenceList != null && calleeStack.Count != 0)
                 {
-                    int everything_from_here_on_is_auto_generated;
-                    if ((everything_from_here_on_is_auto_generated = __d365_coc_temp_stack.Peek()) < global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmTimeFenceList.Count)
+                    int index;
+                    if ((index = calleeStack.Peek()) < parmTimeFenceList.Count)
                     {
-                        while (everything_from_here_on_is_auto_generated < global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmTimeFenceTypeList.Count && !(((object)instance).GetType().Equals(global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmTimeFenceTypeList[everything_from_here_on_is_auto_generated]) || ((object)instance).GetType().IsSubclassOf(global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmTimeFenceTypeList[everything_from_here_on_is_auto_generated])))
+                        while (index < parmTimeFenceTypeList.Count && !(instance.GetType().Equals(parmTimeFenceTypeList[index]) || instance.GetType().IsSubclassOf(parmTimeFenceTypeList[index])))
                         {
-                            everything_from_here_on_is_auto_generated += 1;
+                            index += 1;
                         }
-                        if (everything_from_here_on_is_auto_generated >= global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmTimeFenceList.Count)
+                        if (index >= parmTimeFenceList.Count)
                         {
-                            __d365_coc_temp_stack.Pop();
-                            __d365_coc_temp_stack.Push(everything_from_here_on_is_auto_generated);
+                            calleeStack.Pop();
+                            calleeStack.Push(index);
                         }
                         else
                         {
-                            __d365_coc_temp_stack.Pop();
-                            __d365_coc_temp_stack.Push(everything_from_here_on_is_auto_generated + 1);
-                            return global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.parmTimeFenceList   [everything_from_here_on_is_auto_generated](instance, _timeFence);
+                            calleeStack.Pop();
+                            calleeStack.Push(index + 1);
+                            return parmTimeFenceList[index](instance, _timeFence);
                         }
                     }
                 }
@@ -442,27 +438,25 @@ namespace Dynamics.AX.Application
             public static void nextRun(ELREDORReservation instance)
             {
                 Stack<int> calleeStack = instance.getCalleeStack("run");
-                Stack<int> __d365_coc_temp_stack = calleeStack;
-                bool stackMatchesLengthOfNextLists = calleeStack != null && global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.runList   != null && __d365_coc_temp_stack.Count != 0;
-                if (stackMatchesLengthOfNextLists)
+                if (calleeStack != null && runList != null && calleeStack.Count != 0)
                 {
-                    int everything_from_here_on_is_auto_generated;
-                    if ((everything_from_here_on_is_auto_generated = __d365_coc_temp_stack.Peek()) < global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.runList.Count)
+                    int index;
+                    if ((index = calleeStack.Peek()) < runList.Count)
                     {
-                        while (everything_from_here_on_is_auto_generated < global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.runTypeList.Count && !(((object)instance).GetType().Equals(global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.runTypeList[everything_from_here_on_is_auto_generated]) || ((object)instance).GetType().IsSubclassOf(global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.runTypeList[everything_from_here_on_is_auto_generated])))
+                        while (index < runTypeList.Count && !(instance.GetType().Equals(runTypeList[index]) || instance.GetType().IsSubclassOf(runTypeList[index])))
                         {
-                            everything_from_here_on_is_auto_generated += 1;
+                            index += 1;
                         }
-                        if (everything_from_here_on_is_auto_generated >= global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.runList.Count)
+                        if (index >= runList.Count)
                         {
-                            __d365_coc_temp_stack.Pop();
-                            __d365_coc_temp_stack.Push(everything_from_here_on_is_auto_generated);
+                            calleeStack.Pop();
+                            calleeStack.Push(index);
                         }
                         else
                         {
-                            __d365_coc_temp_stack.Pop();
-                            __d365_coc_temp_stack.Push(everything_from_here_on_is_auto_generated + 1);
-                            global::Dynamics.AX.Application.ELREDORReservation.ELREDORReservationCoCHelper.runList   [everything_from_here_on_is_auto_generated](instance);
+                            calleeStack.Pop();
+                            calleeStack.Push(index + 1);
+                            runList[index](instance);
                             return;
                         }
                     }
