@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("ELREDORReservationDataContract");
-                ELREDORReservationDataContract.__k_ELREDORReservationDataContractId = (int)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("ELREDORReservationDataContract");
+                ELREDORReservationDataContract.__k_ELREDORReservationDataContractId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("ELREDORReservationDataContract");
             }
             catch (Exception __exception)
             {
@@ -63,24 +63,21 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         public virtual Query getQuery()
         {
-            // COC-->
             if (ELREDORReservationDataContractCoCHelper.getQueryList.Count > 0)
             {
-                Stack<int> retIdx = null;
+                Stack<int> cocStack = null;
                 try
                 {
-                    Stack<int> stackHandle_stackVar0 = this.getCoCStack("getQuery");
-                    retIdx = stackHandle_stackVar0;
-                    stackHandle_stackVar0.Push(0);
-                    // <--COC
-                    return ELREDORReservationDataContractCoCHelper.nextGetQuery(this); // COC
+                    cocStack = this.getCoCStack("getQuery");
+                    cocStack.Push(0);
+                    return ELREDORReservationDataContractCoCHelper.nextGetQuery(this);
                 }
                 finally
                 {
-                    retIdx.Pop(); // COC
-                    if (retIdx.Count <= 0) // COC
+                    cocStack.Pop();
+                    if (cocStack.Count <= 0)
                     {
-                        this.removeCoCStack("getQuery"); // COC
+                        this.removeCoCStack("getQuery");
                     }
                 }
             }
@@ -93,12 +90,12 @@ namespace Dynamics.AX.Application
         public Query getQueryOriginal()
         {
             XppPrePostArgs __xppPrePostArgsStruct = null;
-            bool __runOriginal = false;
+            bool setScope = false;
             Query retValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORReservationDataContract.xpp", "Dynamics.AX.Application.ELREDORReservationDataContract::getQuery", 13);
-                __runOriginal = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORReservationDataContract.getQuery", 1, "ixsalio");
+                setScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORReservationDataContract.getQuery", 1, "ixsalio");
                 if (getQueryPreHandler != null || getQueryPostHandler != null)
                 {
                     __xppPrePostArgsStruct = new XppPrePostArgs(this);
@@ -119,7 +116,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORReservationDataContract.xpp", "Dynamics.AX.Application.ELREDORReservationDataContract::getQuery", 13);
-                if (__runOriginal)
+                if (setScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORReservationDataContract.getQuery", 1, "ixsalio");
                 }
@@ -133,24 +130,21 @@ namespace Dynamics.AX.Application
         [DebuggerHidden()]
         public virtual void setQuery([In()] Query _query)
         {
-            // COC-->
             if (ELREDORReservationDataContractCoCHelper.setQueryList.Count > 0)
             {
-                Stack<int> retIdx = null;
+                Stack<int> cocStack = null;
                 try
                 {
-                    Stack<int> stackHandle_stackVar0 = this.getCoCStack("setQuery");
-                    retIdx = stackHandle_stackVar0;
-                    stackHandle_stackVar0.Push(0);
-                    // <--COC
-                    ELREDORReservationDataContractCoCHelper.nextSetQuery(this, _query); // COC
+                    cocStack = this.getCoCStack("setQuery");
+                    cocStack.Push(0);
+                    ELREDORReservationDataContractCoCHelper.nextSetQuery(this, _query);
                 }
                 finally
                 {
-                    retIdx.Pop(); // COC
-                    if (retIdx.Count <= 0) // COC
+                    cocStack.Pop();
+                    if (cocStack.Count <= 0)
                     {
-                        this.removeCoCStack("setQuery"); // COC
+                        this.removeCoCStack("setQuery");
                     }
                 }
             }
@@ -162,12 +156,12 @@ namespace Dynamics.AX.Application
         
         public void setQueryOriginal([In()] Query _query)
         {
-            bool __runOriginal = false;
+            bool setScope = false;
             XppPrePostArgs __xppPrePostArgsStruct = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORReservationDataContract.xpp", "Dynamics.AX.Application.ELREDORReservationDataContract::setQuery", 18);
-                __runOriginal = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORReservationDataContract.setQuery", 1, "ixsalio");
+                setScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORReservationDataContract.setQuery", 1, "ixsalio");
                 if (setQueryPreHandler != null || setQueryPostHandler != null)
                 {
                     __xppPrePostArgsStruct = new XppPrePostArgs(this);
@@ -178,7 +172,7 @@ namespace Dynamics.AX.Application
                         _query = (Query)__xppPrePostArgsStruct.getArg("_query");
                     }
                 }
-                this.packedQuery = SysOperationHelper.base64Encode((object[])_query.pack());
+                this.packedQuery = SysOperationHelper.base64Encode(_query.pack());
                 if (setQueryPostHandler != null)
                 {
                     __xppPrePostArgsStruct.setArg("_query", _query);
@@ -189,7 +183,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORReservationDataContract.xpp", "Dynamics.AX.Application.ELREDORReservationDataContract::setQuery", 18);
-                if (__runOriginal)
+                if (setScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORReservationDataContract.setQuery", 1, "ixsalio");
                 }
@@ -216,24 +210,21 @@ namespace Dynamics.AX.Application
             {
                 _timeFence = this.timeFence;
             }
-            // COC-->
             if (ELREDORReservationDataContractCoCHelper.parmTimeFenceList.Count > 0)
             {
-                Stack<int> retIdx = null;
+                Stack<int> cocStack = null;
                 try
                 {
-                    Stack<int> stackHandle_stackVar0 = this.getCoCStack("parmTimeFence");
-                    retIdx = stackHandle_stackVar0;
-                    stackHandle_stackVar0.Push(0);
-                    // <--COC
-                    return ELREDORReservationDataContractCoCHelper.nextParmTimeFence(this, _timeFence, _timeFenceDefaulted); // COC
+                    cocStack = this.getCoCStack("parmTimeFence");
+                    cocStack.Push(0);
+                    return ELREDORReservationDataContractCoCHelper.nextParmTimeFence(this, _timeFence, _timeFenceDefaulted);
                 }
                 finally
                 {
-                    retIdx.Pop(); // COC
-                    if (retIdx.Count <= 0) // COC
+                    cocStack.Pop();
+                    if (cocStack.Count <= 0)
                     {
-                        this.removeCoCStack("parmTimeFence"); // COC
+                        this.removeCoCStack("parmTimeFence");
                     }
                 }
             }
@@ -248,12 +239,12 @@ namespace Dynamics.AX.Application
         public int parmTimeFenceOriginal([In()] int _timeFence, [In()] bool _timeFenceDefaulted = true)
         {
             XppPrePostArgs __xppPrePostArgsStruct = null;
-            bool __runOriginal = false;
+            bool setScope = false;
             int retValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORReservationDataContract.xpp", "Dynamics.AX.Application.ELREDORReservationDataContract::parmTimeFence", 25);
-                __runOriginal = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORReservationDataContract.parmTimeFence", 1, "ixsalio");
+                setScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORReservationDataContract.parmTimeFence", 1, "ixsalio");
                 if (parmTimeFencePreHandler != null || parmTimeFencePostHandler != null)
                 {
                     __xppPrePostArgsStruct = new XppPrePostArgs(this);
@@ -278,7 +269,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORReservationDataContract.xpp", "Dynamics.AX.Application.ELREDORReservationDataContract::parmTimeFence", 25);
-                if (__runOriginal)
+                if (setScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORReservationDataContract.parmTimeFence", 1, "ixsalio");
                 }
@@ -286,25 +277,25 @@ namespace Dynamics.AX.Application
             return retValue;
         }
         
-        private Stack<int> getCoCStack(string __s)
+        private Stack<int> getCoCStack(string methodName)
         {
             if (this.cocStackMap == null)
             {
                 this.cocStackMap = new Dictionary<string, Stack<int>>();
             }
-            Stack<int> idx = null;
-            if (this.cocStackMap.TryGetValue(__s, out idx))
+            Stack<int> cocStack = null;
+            if (this.cocStackMap.TryGetValue(methodName, out cocStack))
             {
-                return idx;
+                return cocStack;
             }
-            idx = new Stack<int>();
-            this.cocStackMap.Add(__s, idx);
-            return idx;
+            cocStack = new Stack<int>();
+            this.cocStackMap.Add(methodName, cocStack);
+            return cocStack;
         }
         
-        private void removeCoCStack(string __s)
+        private void removeCoCStack(string methodName)
         {
-            this.cocStackMap.Remove(__s);
+            this.cocStackMap.Remove(methodName);
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -342,12 +333,11 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static Query nextGetQuery(ELREDORReservationDataContract instance)
             {
-                Stack<int> stackHandle_stackVar0 = instance.getCoCStack("getQuery");
-                Stack<int> idxStack = stackHandle_stackVar0;
-                if (stackHandle_stackVar0 != null && getQueryList != null && idxStack.Count != 0)
+                Stack<int> cocStack = instance.getCoCStack("getQuery");
+                if (cocStack != null && getQueryList != null && cocStack.Count != 0)
                 {
                     int idx;
-                    if ((idx = idxStack.Peek()) < getQueryList.Count)
+                    if ((idx = cocStack.Peek()) < getQueryList.Count)
                     {
                         while (idx < getQueryTypeList.Count)
                         {
@@ -360,17 +350,15 @@ namespace Dynamics.AX.Application
                         }
                         if (idx >= getQueryList.Count)
                         {
-                            idxStack.Pop();
-                            idxStack.Push(idx);
+                            cocStack.Pop();
+                            cocStack.Push(idx);
                         }
                         else
                         {
                             ELREDORReservationDataContract.GetQueryDelegate del = getQueryList[idx];
-                            ELREDORReservationDataContract __get_instance = instance;
-                            Stack<int> __get_idxStack = idxStack;
-                            __get_idxStack.Pop();
-                            __get_idxStack.Push(idx + 1);
-                            return del(__get_instance);
+                            cocStack.Pop();
+                            cocStack.Push(idx + 1);
+                            return del(instance);
                         }
                     }
                 }
@@ -378,14 +366,13 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden()]
-            public static void nextSetQuery(ELREDORReservationDataContract instance, Query arg0)
+            public static void nextSetQuery(ELREDORReservationDataContract instance, Query _query)
             {
-                Stack<int> stackHandle_stackVar0 = instance.getCoCStack("setQuery");
-                Stack<int> idxStack = stackHandle_stackVar0;
-                if (stackHandle_stackVar0 != null && setQueryList != null && idxStack.Count != 0)
+                Stack<int> cocStack = instance.getCoCStack("setQuery");
+                if (cocStack != null && setQueryList != null && cocStack.Count != 0)
                 {
                     int idx;
-                    if ((idx = idxStack.Peek()) < setQueryList.Count)
+                    if ((idx = cocStack.Peek()) < setQueryList.Count)
                     {
                         while (idx < setQueryTypeList.Count)
                         {
@@ -398,34 +385,30 @@ namespace Dynamics.AX.Application
                         }
                         if (idx >= setQueryList.Count)
                         {
-                            idxStack.Pop();
-                            idxStack.Push(idx);
+                            cocStack.Pop();
+                            cocStack.Push(idx);
                         }
                         else
                         {
                             ELREDORReservationDataContract.SetQueryDelegate del = setQueryList[idx];
-                            ELREDORReservationDataContract __get_instance = instance;
-                            Query __get_arg0 = arg0;
-                            Stack<int> __get_idxStack = idxStack;
-                            __get_idxStack.Pop();
-                            __get_idxStack.Push(idx + 1);
-                            del(__get_instance, __get_arg0);
+                            cocStack.Pop();
+                            cocStack.Push(idx + 1);
+                            del(instance, _query);
                             return;
                         }
                     }
                 }
-                instance.setQueryOriginal(arg0);
+                instance.setQueryOriginal(_query);
             }
             
             [DebuggerHidden()]
-            public static int nextParmTimeFence(ELREDORReservationDataContract instance, int arg0, bool _timeFenceDefaulted)
+            public static int nextParmTimeFence(ELREDORReservationDataContract instance, int _timeFence, bool _timeFenceDefaulted)
             {
-                Stack<int> stackHandle_stackVar0 = instance.getCoCStack("parmTimeFence");
-                Stack<int> idxStack = stackHandle_stackVar0;
-                if (stackHandle_stackVar0 != null && parmTimeFenceList != null && idxStack.Count != 0)
+                Stack<int> cocStack = instance.getCoCStack("parmTimeFence");
+                if (cocStack != null && parmTimeFenceList != null && cocStack.Count != 0)
                 {
                     int idx;
-                    if ((idx = idxStack.Peek()) < parmTimeFenceList.Count)
+                    if ((idx = cocStack.Peek()) < parmTimeFenceList.Count)
                     {
                         while (idx < parmTimeFenceTypeList.Count)
                         {
@@ -438,29 +421,26 @@ namespace Dynamics.AX.Application
                         }
                         if (idx >= parmTimeFenceList.Count)
                         {
-                            idxStack.Pop();
-                            idxStack.Push(idx);
+                            cocStack.Pop();
+                            cocStack.Push(idx);
                         }
                         else
                         {
                             ELREDORReservationDataContract.ParmTimeFenceDelegate del = parmTimeFenceList[idx];
-                            ELREDORReservationDataContract __get_instance = instance;
-                            int __get_arg0 = arg0;
-                            Stack<int> __get_idxStack = idxStack;
-                            __get_idxStack.Pop();
-                            __get_idxStack.Push(idx + 1);
-                            return del(__get_instance, __get_arg0);
+                            cocStack.Pop();
+                            cocStack.Push(idx + 1);
+                            return del(instance, _timeFence);
                         }
                     }
                 }
-                return instance.parmTimeFenceOriginal(arg0, _timeFenceDefaulted);
+                return instance.parmTimeFenceOriginal(_timeFence, _timeFenceDefaulted);
             }
         }
         
-        public delegate Query GetQueryDelegate(ELREDORReservationDataContract p0);
+        public delegate Query GetQueryDelegate(ELREDORReservationDataContract _instance);
         
-        public delegate int ParmTimeFenceDelegate(ELREDORReservationDataContract p0, int p1);
+        public delegate int ParmTimeFenceDelegate(ELREDORReservationDataContract _instance, int _timeFence);
         
-        public delegate void SetQueryDelegate(ELREDORReservationDataContract p0, Query p1);
+        public delegate void SetQueryDelegate(ELREDORReservationDataContract _instance, Query _query);
     }
 }
