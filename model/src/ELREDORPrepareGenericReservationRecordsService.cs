@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callStacks;
-        public delegate void ProcessOperationDelegate(ELREDORPrepareGenericReservationRecordsService p0, ELREDORPrepareGenericReservationRecordsDataContract p1);
+        public delegate void ProcessOperationDelegate(ELREDORPrepareGenericReservationRecordsService _instance, ELREDORPrepareGenericReservationRecordsDataContract _dataContract);
 
         public class ELREDORPrepareGenericReservationRecordsServiceCoCHelper
         {
@@ -26,10 +26,9 @@ namespace Dynamics.AX.Application
             public static List<System.Type> processOperationTypeList = new List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static void callNextProcessOperation(ELREDORPrepareGenericReservationRecordsService instance, ELREDORPrepareGenericReservationRecordsDataContract arg0)
+            public static void callNextProcessOperation(ELREDORPrepareGenericReservationRecordsService instance, ELREDORPrepareGenericReservationRecordsDataContract _dataContract)
             {
-                Stack<int> callDecl = instance.getCallStack("processOperation");
-                Stack<int> stack = callDecl as Stack<int>;
+                Stack<int> stack = instance.getCallStack("processOperation");
 
                 if (stack != null && processOperationList != null && stack.Count != 0)
                 {
@@ -39,9 +38,7 @@ namespace Dynamics.AX.Application
                     {
                         for (; num < processOperationTypeList.Count; ++num)
                         {
-                            bool flags = instance.GetType().Equals(processOperationTypeList[num]) || instance.GetType().IsSubclassOf(processOperationTypeList[num]);
-
-                            if (flags)
+                            if (instance.GetType().Equals(processOperationTypeList[num]) || instance.GetType().IsSubclassOf(processOperationTypeList[num]))
                             {
                                 break; 
                             }
@@ -51,7 +48,7 @@ namespace Dynamics.AX.Application
                         {
                             stack.Pop();
                             stack.Push(num + 1);
-                            processOperationList[num].Invoke(instance, arg0);
+                            processOperationList[num].Invoke(instance, _dataContract);
                             return;
                         }
 
@@ -60,7 +57,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.processOperationBody(arg0);
+                instance.processOperationBody(_dataContract);
             }
         }
 
@@ -100,7 +97,7 @@ namespace Dynamics.AX.Application
 
             try
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXReservationBatch\AxClass_ELREDORPrepareGenericReservationRecordsService.xpp", @"Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsService::processOperation", (uint)53);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXReservationBatch\AxClass_ELREDORPrepareGenericReservationRecordsService.xpp", @"Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsService::processOperation", 53);
                 managedSessionStatePublish = ManagedSessionState.EnterPublisherScope("class:ELREDORPrepareGenericReservationRecordsService.processOperation", 1, "ixsalio");
 
                 if (preProcessOperationHandler != null || postProcessOperationHandler != null)
@@ -161,12 +158,12 @@ namespace Dynamics.AX.Application
                         inventTrans.SetNullCursor();
                     }
 
-                    Microsoft.Dynamics.Ax.Xpp.Common common = queryRun.get(InventTransOrigin.__k_InventTransOriginId);
+                    Microsoft.Dynamics.Ax.Xpp.Common inventTransOriginCommon = queryRun.get(InventTransOrigin.__k_InventTransOriginId);
                     InventTransOrigin inventTransOrigin;
 
-                    if (common != null && common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                    if (inventTransOriginCommon != null && inventTransOriginCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        inventTransOrigin = (InventTransOrigin)common.GetMapTable();
+                        inventTransOrigin = (InventTransOrigin)inventTransOriginCommon.GetMapTable();
                     }
                     else
                     {
@@ -199,7 +196,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXReservationBatch\AxClass_ELREDORPrepareGenericReservationRecordsService.xpp", @"Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsService::processOperation", (uint)53);
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXReservationBatch\AxClass_ELREDORPrepareGenericReservationRecordsService.xpp", @"Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsService::processOperation", 53);
 
                 if (managedSessionStatePublish)
                 {
@@ -208,7 +205,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private Stack<int> getCallStack(string names)
+        private Stack<int> getCallStack(string methodName)
         {
             if (callStacks == null)
             {
@@ -217,20 +214,20 @@ namespace Dynamics.AX.Application
 
             Stack<int> value;
 
-            if (callStacks.TryGetValue(names, out value))
+            if (callStacks.TryGetValue(methodName, out value))
             {
                 return value;
             }
 
             value = new Stack<int>();
-            callStacks.Add(names, value);
+            callStacks.Add(methodName, value);
 
             return value;
         }
 
-        private void removeCallStack(string names)
+        private void removeCallStack(string methodName)
         {
-            callStacks.Remove(names);
+            callStacks.Remove(methodName);
         }
 
         [System.Diagnostics.DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
