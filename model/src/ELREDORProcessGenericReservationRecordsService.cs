@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					methodCallStack.Push(0);
-					ELREDORProcessGenericReservationRecordsService.ELREDORProcessGenericReservationRecordsServiceCoCHelper.NextCoCMethod0(this, _dataContract);
+					ELREDORProcessGenericReservationRecordsService.ELREDORProcessGenericReservationRecordsServiceCoCHelper.nextProcessOperation(this, _dataContract);
 
 					return;
 				}
@@ -73,12 +73,12 @@ namespace Dynamics.AX.Application
 
 		public void processOperationCore([In] ELREDORProcessGenericReservationRecordsDataContract _dataContract)
 		{
-			bool XppSourceCodeTracingEnabled = false;
+			bool setScope = false;
 			XppPrePostArgs XppPrePostCalledEventArgs = null;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsService.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsService::processOperation", 8u);
-				XppSourceCodeTracingEnabled = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsService.processOperation", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsService.processOperation", 1, "ixsalio");
 				if (processOperationDelegate != null || processOperationPostDelegate != null)
 				{
 					XppPrePostCalledEventArgs = (new XppPrePostArgs(this));
@@ -103,7 +103,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsService.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsService::processOperation", 8u);
-				if (XppSourceCodeTracingEnabled)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORProcessGenericReservationRecordsService.processOperation", 1, "ixsalio");
 				}
@@ -118,8 +118,7 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsService.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsService::processTable", 51u);
 				elredorReservationTableTmp = new ELREDORReservationTableTmp();
 				elredorReservationTableTmp.Search(elredorReservationTableTmp.__tablehandle());
-				ELREDORReservationTableTmp reservationTableTmpBuffer = elredorReservationTableTmp;
-				PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)reservationTableTmpBuffer, ELREDORReservationTableTmp.__k_ReservationId_ID), (exprNode)new valueNode(_dataContract.parmReservationId()), 18), (Common)elredorReservationTableTmp);
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(elredorReservationTableTmp, ELREDORReservationTableTmp.__k_ReservationId_ID), new valueNode(_dataContract.parmReservationId()), 18), elredorReservationTableTmp);
 				FieldList fieldList = new FieldList();
 				fieldList.Add(ELREDORReservationTableTmp.__k_ReservationAction_ID, 0);
 				fieldList.Add(ELREDORReservationTableTmp.__k_DateExpected_ID, 1);
@@ -132,7 +131,7 @@ namespace Dynamics.AX.Application
 					{
 						setPrefixGuard.PushPrefix(PredefinedFunctions.strfmt("%1 (%2)", new object[] { elredorReservationTableTmp.InventTransId, elredorReservationTableTmp.ReservationAction }));
 						InventTrans inventTrans = InventTrans.findRecId(elredorReservationTableTmp.InventTransRecId);
-						if (TrueFalseHelper.TrueFalse(((Common)inventTrans).RecId))
+						if (TrueFalseHelper.TrueFalse(inventTrans.RecId))
 						{
 							InventMovement inventMovement = inventTrans.inventMovement(true);
 							if (!EqualHelper.Equal(inventMovement, null))
@@ -215,7 +214,7 @@ namespace Dynamics.AX.Application
 				args.record(_inventTrans);
 				whsInventOnHandReserve.parmCallerArgs(args);
 				whsInventOnHandReserve.initInventDimParmVisible(inventDimParm);
-				((Common)inventDimParm).Write();
+				inventDimParm.Write();
 				reservedQty = whsInventOnHandReserve.onhandReservedInvent(inventdim, inventDimParm.data());
 				if (_action == ExtensibleEnumValues.ELREDORReservationAction_Values.Unreservation)
 				{
@@ -278,8 +277,7 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsService.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsService::cleanTempTable", 129u);
 				elreDorReservationTableTmp = new ELREDORReservationTableTmp();
 				elreDorReservationTableTmp.Find(elreDorReservationTableTmp.__tablehandle());
-				ELREDORReservationTableTmp reservationTableTmpBuffer = elreDorReservationTableTmp;
-				PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)reservationTableTmpBuffer, ELREDORReservationTableTmp.__k_ReservationId_ID), (exprNode)new valueNode(_dataContract.parmReservationId()), 18), (Common)elreDorReservationTableTmp);
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(elreDorReservationTableTmp, ELREDORReservationTableTmp.__k_ReservationId_ID), new valueNode(_dataContract.parmReservationId()), 18), elreDorReservationTableTmp);
 				elreDorReservationTableTmp.DeleteAll();
 			}
 			finally
@@ -303,18 +301,14 @@ namespace Dynamics.AX.Application
 					return 0m;
 				}
 				wHSLoadLine = new WHSLoadLine();
-				((Common)wHSLoadLine).Find(wHSLoadLine.__tablehandle());
+				wHSLoadLine.Find(wHSLoadLine.__tablehandle());
 				FieldList aggregates = new FieldList();
-				int __k_PickedQty_ID = WHSLoadLine.__k_PickedQty_ID;
-				aggregates.Add(__k_PickedQty_ID, 119);
-				int __k_WorkCreatedQty_ID = WHSLoadLine.__k_WorkCreatedQty_ID;
-				aggregates.Add(__k_WorkCreatedQty_ID, 119);
-				((Common)wHSLoadLine).AggregationList(aggregates);
-				WHSLoadLine loadLineForTransId = wHSLoadLine;
-				exprNode transIdCondition = PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)loadLineForTransId, WHSLoadLine.__k_InventTransId_ID), (exprNode)new valueNode(_movement.transId()), 18);
-				WHSLoadLine loadLineForTransType = wHSLoadLine;
-				PredefinedFunctions.Where((exprNode)PredefinedFunctions.newBinNode(transIdCondition, (exprNode)PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr((Common)loadLineForTransType, WHSLoadLine.__k_InventTransType_ID), (exprNode)new valueNode((int)_movement.transType()), 18), 13), (Common)wHSLoadLine);
-				((Common)wHSLoadLine).EndFind();
+				aggregates.Add(WHSLoadLine.__k_PickedQty_ID, 119);
+				aggregates.Add(WHSLoadLine.__k_WorkCreatedQty_ID, 119);
+				wHSLoadLine.AggregationList(aggregates);
+				exprNode transIdCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(wHSLoadLine, WHSLoadLine.__k_InventTransId_ID), new valueNode(_movement.transId()), 18);
+				PredefinedFunctions.Where(PredefinedFunctions.newBinNode(transIdCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(wHSLoadLine, WHSLoadLine.__k_InventTransType_ID), new valueNode((int)_movement.transType()), 18), 13), wHSLoadLine);
+				wHSLoadLine.EndFind();
 				return wHSLoadLine.WorkCreatedQty - wHSLoadLine.PickedQty;
 			}
 			finally
@@ -322,7 +316,7 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsService.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsService::qtyReleasedWithOpenWork", 142u);
 				if (wHSLoadLine != null)
 				{
-					((Common)wHSLoadLine).dispose();
+					wHSLoadLine.dispose();
 				}
 			}
 		}
@@ -362,12 +356,12 @@ namespace Dynamics.AX.Application
 
 		public class ELREDORProcessGenericReservationRecordsServiceCoCHelper
 		{
-			public static List<CoCMethod0> processOperationList = new List<CoCMethod0>(4);
+			public static List<ProcessOperationDelegate> processOperationList = new List<ProcessOperationDelegate>(4);
 
 			public static List<Type> processOperationTypeList = new List<Type>(4);
 
 			[DebuggerHidden]
-			public static void NextCoCMethod0(ELREDORProcessGenericReservationRecordsService instance, ELREDORProcessGenericReservationRecordsDataContract arg0)
+			public static void nextProcessOperation(ELREDORProcessGenericReservationRecordsService instance, ELREDORProcessGenericReservationRecordsDataContract _dataContract)
 			{
 				var methodCallStack = instance.__RegisterCoCEnter("processOperation");
 				if (methodCallStack != null
@@ -382,12 +376,9 @@ namespace Dynamics.AX.Application
 						if (nextIndex < processOperationList.Count)
 						{
 							var nextMethod = processOperationList[nextIndex];
-							var tempInstance = instance;
-							var arg0Clone = arg0;
-							var count = methodCallStack;
-							count.Pop();
-							count.Push(nextIndex + 1);
-							nextMethod(tempInstance, arg0Clone);
+							methodCallStack.Pop();
+							methodCallStack.Push(nextIndex + 1);
+							nextMethod(instance, _dataContract);
 							return;
 						}
 
@@ -396,12 +387,12 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				instance.processOperationCore(arg0);
+				instance.processOperationCore(_dataContract);
 			}
 		}
 
 		#endregion
 
-		public delegate void CoCMethod0(ELREDORProcessGenericReservationRecordsService p0, ELREDORProcessGenericReservationRecordsDataContract p1);
+		public delegate void ProcessOperationDelegate(ELREDORProcessGenericReservationRecordsService _instance, ELREDORProcessGenericReservationRecordsDataContract _dataContract);
 	}
 }
