@@ -29,7 +29,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum NoYes { No = 0, Yes = 1 }
     public enum CompilerElementType { Class = 0, Table = 1, Form = 2, Query = 3 }
-    public enum XppEventHandlerCalledWhen { Pre = 0, Post = 1, POST_CALLED = 1 }
+    public enum XppEventHandlerCalledWhen { Pre = 0, Post = 1 }
 
     [AttributeUsage(AttributeTargets.All)] public class CompilerTypeAttribute : Attribute { public CompilerTypeAttribute(CompilerElementType type) { } }
     [AttributeUsage(AttributeTargets.All)] public class OptionalParameterGeneratedMethodAttribute : Attribute { }

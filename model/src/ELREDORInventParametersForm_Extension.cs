@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     
-    [CompilerType(default(CompilerElementType))]
+    [CompilerType(CompilerElementType.Class)]
     [ExtensionOf("InventParameters")]
     public sealed class ELREDORInventParametersForm_Extension : XppObjectBase
     {

@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
 
 				if (ELREDORPrepareGenericReservationRecordsController.he != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST_CALLED);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(ret_value);
 					ELREDORPrepareGenericReservationRecordsController.he(args);
 					ret_value = (ELREDORPrepareGenericReservationRecordsController)args.getReturnValue();
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
 				if (ELREDORPrepareGenericReservationRecordsController.hg != null)
 				{
 					args.setArg("_args", _args);
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST_CALLED);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					ELREDORPrepareGenericReservationRecordsController.hg(args);
 				}
 			}
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
 
 				if (ELREDORPrepareGenericReservationRecordsController.hi != null)
 				{
-					args.setCalledWhen(XppEventHandlerCalledWhen.POST_CALLED);
+					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					ELREDORPrepareGenericReservationRecordsController.hi(args);
 				}
 			}

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using System.Runtime.Serialization;
 
-    [CompilerType(default(CompilerElementType)), DataContract, Attributes.DataContract, Attributes.SysOperationContractProcessing("ELREDORProcessGenericReservationRecordsUIBuilder")]
+    [CompilerType(CompilerElementType.Class), DataContract, Attributes.DataContract, Attributes.SysOperationContractProcessing("ELREDORProcessGenericReservationRecordsUIBuilder")]
     public partial class ELREDORProcessGenericReservationRecordsDataContract : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

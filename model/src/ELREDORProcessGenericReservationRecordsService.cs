@@ -8,7 +8,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-	[CompilerType(default(CompilerElementType))]
+	[CompilerType(CompilerElementType.Class)]
 	public class ELREDORProcessGenericReservationRecordsService : SysOperationServiceBase
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

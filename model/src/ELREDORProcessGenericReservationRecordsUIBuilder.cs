@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
 				}
 				if (postBuildPostHandler != null)
 				{
-					xppPrePostArgs.setCalledWhen((XppEventHandlerCalledWhen)1);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					postBuildPostHandler(xppPrePostArgs);
 				}
 			}
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
 				if (lookupReservationIdPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_control", (object)_control);
-					xppPrePostArgs.setCalledWhen((XppEventHandlerCalledWhen)1);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					lookupReservationIdPostHandler(xppPrePostArgs);
 				}
 			}

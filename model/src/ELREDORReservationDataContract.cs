@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.Serialization;
     
     
-    [CompilerType(default(CompilerElementType))]
+    [CompilerType(CompilerElementType.Class)]
     public abstract partial class ELREDORReservationDataContract : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

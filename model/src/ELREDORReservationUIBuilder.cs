@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
 				dialogFieldTimeFence.enabled(((int)getAllowOverrideTimeFence() != 0) ? true : false);
 				if (postBuildPostHandler != null)
 				{
-					xppPrePostArgs.setCalledWhen((XppEventHandlerCalledWhen)1);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					postBuildPostHandler(xppPrePostArgs);
 				}
 			}

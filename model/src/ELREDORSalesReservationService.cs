@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 	/// <summary>
 	/// Service class responsible for invoking the sales reservation.
 	/// </summary>
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
 	public class ELREDORSalesReservationService : SysOperationServiceBase
 	{
 		/// <summary>
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
 				{
 					indexStack = getCoCIndexStack("processOperation");
 					indexStack.Push(0);
-					ELREDORSalesReservationServiceCoCHelper.CoCMethodCallprocessOperation(this, _dataContract);
+					ELREDORSalesReservationServiceCoCHelper.callNextProcessOperation(this, _dataContract);
 				}
 				finally
 				{
@@ -114,18 +114,18 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public void processOperationImplementation([In] ELREDORSalesReservationDataContract _dataContract)
 		{
-			bool errorOccured = false;
+			bool setScope = false;
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORSalesReservationService.xpp", "Dynamics.AX.Application.ELREDORSalesReservationService::processOperation", 18u);
-				errorOccured = ManagedSessionState.EnterPublisherScope("class:ELREDORSalesReservationService.processOperation", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORSalesReservationService.processOperation", 1, "ixsalio");
 				if (processOperationPreHandler != null || processOperationPostHandler != null)
 				{
-					xppPrePostArgs = new XppPrePostArgs((object)this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (processOperationPreHandler != null)
 					{
-						xppPrePostArgs.addArg("_dataContract", (object)_dataContract);
+						xppPrePostArgs.addArg("_dataContract", _dataContract);
 						processOperationPreHandler(xppPrePostArgs);
 						_dataContract = (ELREDORSalesReservationDataContract)xppPrePostArgs.getArg("_dataContract");
 					}
@@ -134,15 +134,15 @@ namespace Dynamics.AX.Application
 				elreDorSalesReservation.run();
 				if (processOperationPostHandler != null)
 				{
-					xppPrePostArgs.setArg("_dataContract", (object)_dataContract);
-					xppPrePostArgs.setCalledWhen((XppEventHandlerCalledWhen)1);
+					xppPrePostArgs.setArg("_dataContract", _dataContract);
+					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					processOperationPostHandler(xppPrePostArgs);
 				}
 			}
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORSalesReservationService.xpp", "Dynamics.AX.Application.ELREDORSalesReservationService::processOperation", 18u);
-				if (errorOccured)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORSalesReservationService.processOperation", 1, "ixsalio");
 				}
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(ELREDORSalesReservationService), (object)this);
+				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(ELREDORSalesReservationService), this);
 			}
 		}
 
@@ -206,12 +206,11 @@ namespace Dynamics.AX.Application
 			/// CoC Method caller
 			/// </summary>
 			[DebuggerHidden]
-			public static void CoCMethodCallprocessOperation(ELREDORSalesReservationService instance, ELREDORSalesReservationDataContract arg0)
+			public static void callNextProcessOperation(ELREDORSalesReservationService instance, ELREDORSalesReservationDataContract _dataContract)
 			{
 				Stack<int> indexStack = instance.getCoCIndexStack("processOperation");
-				Stack<int> currentStack = indexStack;
 				int index;
-				if (indexStack != null && processOperationList != null && currentStack.Count != 0 && (index = currentStack.Peek()) < processOperationList.Count)
+				if (indexStack != null && processOperationList != null && indexStack.Count != 0 && (index = indexStack.Peek()) < processOperationList.Count)
 				{
 					while (index < processOperationTypeList.Count && !instance.GetType().Equals(processOperationTypeList[index]) && !instance.GetType().IsSubclassOf(processOperationTypeList[index]))
 					{
@@ -219,22 +218,19 @@ namespace Dynamics.AX.Application
 					}
 					if (index >= processOperationList.Count)
 					{
-						currentStack.Pop();
-						currentStack.Push(index);
+						indexStack.Pop();
+						indexStack.Push(index);
 					}
 					else
 					{
 						ProcessOperationDelegate nextWrapper = processOperationList[index];
-						ELREDORSalesReservationService target = instance;
-						ELREDORSalesReservationDataContract elreDorSalesReservationDataContract = arg0;
-						Stack<int> stack = currentStack;
-						stack.Pop();
-						stack.Push(index + 1);
-						nextWrapper(target, elreDorSalesReservationDataContract);
+						indexStack.Pop();
+						indexStack.Push(index + 1);
+						nextWrapper(instance, _dataContract);
 						return;
 					}
 				}
-				instance.processOperationImplementation(arg0);
+				instance.processOperationImplementation(_dataContract);
 			}
 		}
 

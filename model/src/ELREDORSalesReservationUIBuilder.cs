@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.CompilerServices;
     
     
-    [CompilerType(default(CompilerElementType))]
+    [CompilerType(CompilerElementType.Class)]
     public class ELREDORSalesReservationUIBuilder : ELREDORReservationUIBuilder
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

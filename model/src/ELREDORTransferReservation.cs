@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [CompilerType(default(CompilerElementType))]
+    [CompilerType(CompilerElementType.Class)]
     public class ELREDORTransferReservation : ELREDORReservation
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
             return __k_ELREDORTransferReservationServiceId;
         }
 
-        public delegate void ProcessOperationDelegate(ELREDORTransferReservationService p0, ELREDORTransferReservationDataContract p1);
+        public delegate void ProcessOperationDelegate(ELREDORTransferReservationService _instance, ELREDORTransferReservationDataContract _dataContract);
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static readonly int __k_ELREDORTransferReservationServiceId;
@@ -71,17 +71,17 @@ namespace Dynamics.AX.Application
         {
             if (ELREDORTransferReservationService.ELREDORTransferReservationServiceCoCHelper.processOperationList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> _base_stack = default;
+                System.Collections.Generic.Stack<int> stack = default;
                 try
                 {
-                    _base_stack = __ensure_stack("processOperation");
-                    _base_stack.Push(0);
+                    stack = __ensure_stack("processOperation");
+                    stack.Push(0);
                     ELREDORTransferReservationService.ELREDORTransferReservationServiceCoCHelper.callNextProcessOperation(this, _dataContract);
                 }
                 finally
                 {
-                    _base_stack.Pop();
-                    if (_base_stack.Count <= 0)
+                    stack.Pop();
+                    if (stack.Count <= 0)
                     {
                         __remove_stack("processOperation");
                     }
@@ -95,12 +95,12 @@ namespace Dynamics.AX.Application
 
         public void processOperation_Original([In] ELREDORTransferReservationDataContract _dataContract)
         {
-            bool _traceEnabled = false;
+            bool setScope = false;
             XppPrePostArgs _event = default(XppPrePostArgs);
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationService.xpp", "Dynamics.AX.Application.ELREDORTransferReservationService::processOperation", 18);
-                _traceEnabled = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationService.processOperation", 1, "ixsalio");
+                setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationService.processOperation", 1, "ixsalio");
                 if (processOperationPreHandler != null || processOperationPostHandler != null)
                 {
                     _event = new XppPrePostArgs(this);
@@ -111,8 +111,8 @@ namespace Dynamics.AX.Application
                         _dataContract = (ELREDORTransferReservationDataContract)_event.getArg("_dataContract");
                     }
                 }
-                ELREDORTransferReservation tmpJobTable = ELREDORTransferReservation.construct(_dataContract.getQuery(), _dataContract.parmTimeFence());
-                tmpJobTable.run();
+                ELREDORTransferReservation transferReservation = ELREDORTransferReservation.construct(_dataContract.getQuery(), _dataContract.parmTimeFence());
+                transferReservation.run();
                 if (processOperationPostHandler != null)
                 {
                     _event.setArg("_dataContract", _dataContract);
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationService.xpp", "Dynamics.AX.Application.ELREDORTransferReservationService::processOperation", 18);
-                if (_traceEnabled)
+                if (setScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORTransferReservationService.processOperation", 1, "ixsalio");
                 }
@@ -169,11 +169,10 @@ namespace Dynamics.AX.Application
             [DebuggerHiddenAttribute()]
             public static void callNextProcessOperation(
                 ELREDORTransferReservationService instance,
-                ELREDORTransferReservationDataContract arg0)
+                ELREDORTransferReservationDataContract _dataContract)
             {
-                System.Collections.Generic.Stack<int> base_stack = instance.__ensure_stack("processOperation");
-                System.Collections.Generic.Stack<int> stack = base_stack;
-                if (base_stack != null && processOperationList != null && stack.Count != 0)
+                System.Collections.Generic.Stack<int> stack = instance.__ensure_stack("processOperation");
+                if (stack != null && processOperationList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < processOperationList.Count)
@@ -189,12 +188,9 @@ namespace Dynamics.AX.Application
                         if (i < processOperationList.Count)
                         {
                             ProcessOperationDelegate method = processOperationList[i];
-                            ELREDORTransferReservationService _instance = instance;
-                            ELREDORTransferReservationDataContract __dataContract = arg0;
-                            System.Collections.Generic.Stack<int> local_stack = stack;
-                            local_stack.Pop();
-                            local_stack.Push(i + 1);
-                            method(_instance, __dataContract);
+                            stack.Pop();
+                            stack.Push(i + 1);
+                            method(instance, _dataContract);
                             return;
                         }
 
@@ -203,7 +199,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                instance.processOperation_Original(arg0);
+                instance.processOperation_Original(_dataContract);
             }
         }
     }

@@ -7,7 +7,7 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-	[CompilerType(default(CompilerElementType))]
+	[CompilerType(CompilerElementType.Class)]
 	public class ELREDORTransferReservationUIBuilder : ELREDORReservationUIBuilder
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
