@@ -45,11 +45,11 @@ namespace Dynamics.AX.Application
 
         public delegate ELREDORTransferReservationServiceController ConstructDelegate();
 
-        public delegate void MainDelegate(Args p0);
+        public delegate void MainDelegate(Args _args);
 
-        public delegate void RunDelegate(ELREDORTransferReservationServiceController p0);
+        public delegate void RunDelegate(ELREDORTransferReservationServiceController _instance);
 
-        public delegate bool ValidateDelegate(ELREDORTransferReservationServiceController p0);
+        public delegate bool ValidateDelegate(ELREDORTransferReservationServiceController _instance);
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         public static readonly int __k_ELREDORTransferReservationServiceControllerId;
@@ -87,11 +87,11 @@ namespace Dynamics.AX.Application
         [GeneratedCodeAttribute("xppc", "7.0.0.0")]
         protected void @new()
         {
-            bool _traceEnabled = false;
+            bool setScope = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationServiceController.xpp", "Dynamics.AX.Application.ELREDORTransferReservationServiceController::new", 16);
-                _traceEnabled = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationServiceController.new", 1, "ixsalio");
+                setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationServiceController.new", 1, "ixsalio");
                 base.@new();
                 parmClassName(@"ELREDORTransferReservationService");
                 parmMethodName(@"processOperation");
@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationServiceController.xpp", "Dynamics.AX.Application.ELREDORTransferReservationServiceController::new", 16);
-                if (_traceEnabled)
+                if (setScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORTransferReservationServiceController.new", 1, "ixsalio");
                 }
@@ -152,12 +152,12 @@ namespace Dynamics.AX.Application
         public static ELREDORTransferReservationServiceController construct_Original()
         {
             XppPrePostArgs _event = default(XppPrePostArgs);
-            bool _traceEnabled = false;
+            bool setScope = false;
             ELREDORTransferReservationServiceController ret;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationServiceController.xpp", "Dynamics.AX.Application.ELREDORTransferReservationServiceController::construct", 22);
-                _traceEnabled = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationServiceController.construct", 1, "ixsalio");
+                setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationServiceController.construct", 1, "ixsalio");
                 if (constructPreHandler != null || constructPostHandler != null)
                 {
                     _event = new XppPrePostArgs(null);
@@ -166,8 +166,7 @@ namespace Dynamics.AX.Application
                         constructPreHandler.Invoke(_event);
                     }
                 }
-                ELREDORTransferReservationServiceController _instance = new ELREDORTransferReservationServiceController();
-                ret = _instance;
+                ret = new ELREDORTransferReservationServiceController();
 
                 if (constructPostHandler != null)
                 {
@@ -180,7 +179,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationServiceController.xpp", "Dynamics.AX.Application.ELREDORTransferReservationServiceController::construct", 22);
-                if (_traceEnabled)
+                if (setScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORTransferReservationServiceController.construct", 1, "ixsalio");
                 }
@@ -219,12 +218,12 @@ namespace Dynamics.AX.Application
 
         public static void main_Original([In] Args _args)
         {
-            bool _traceEnabled = false;
+            bool setScope = false;
             XppPrePostArgs _event = default(XppPrePostArgs);
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationServiceController.xpp", "Dynamics.AX.Application.ELREDORTransferReservationServiceController::main", 41);
-                _traceEnabled = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationServiceController.main", 1, "ixsalio");
+                setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationServiceController.main", 1, "ixsalio");
                 if (mainPreHandler != null || mainPostHandler != null)
                 {
                     _event = new XppPrePostArgs(null);
@@ -236,8 +235,8 @@ namespace Dynamics.AX.Application
                     }
                 }
                 ELREDORTransferReservationServiceController controller = construct();
-                ELREDORTransferReservationDataContract args = (ELREDORTransferReservationDataContract)controller.getDataContractObject();
-                args.parmTimeFence(ELREDORParameters.find().TransferReservationsTimeFence);
+                ELREDORTransferReservationDataContract dataContract = (ELREDORTransferReservationDataContract)controller.getDataContractObject();
+                dataContract.parmTimeFence(ELREDORParameters.find().TransferReservationsTimeFence);
                 controller.parmExecutionMode(SysOperationExecutionMode.Synchronous);
                 controller.parmLoadFromSysLastValue(false);
                 controller.startOperation();
@@ -251,7 +250,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationServiceController.xpp", "Dynamics.AX.Application.ELREDORTransferReservationServiceController::main", 41);
-                if (_traceEnabled)
+                if (setScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORTransferReservationServiceController.main", 1, "ixsalio");
                 }
@@ -263,17 +262,17 @@ namespace Dynamics.AX.Application
         {
             if (ELREDORTransferReservationServiceController.ELREDORTransferReservationServiceControllerCoCHelper.validateList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> _base_stack = default;
+                System.Collections.Generic.Stack<int> stack = default;
                 try
                 {
-                    _base_stack = __ensure_stack("validate");
-                    _base_stack.Push(0);
+                    stack = __ensure_stack("validate");
+                    stack.Push(0);
                     return ELREDORTransferReservationServiceController.ELREDORTransferReservationServiceControllerCoCHelper.callNextValidate(this);
                 }
                 finally
                 {
-                    _base_stack.Pop();
-                    if (_base_stack.Count <= 0)
+                    stack.Pop();
+                    if (stack.Count <= 0)
                     {
                         __remove_stack("validate");
                     }
@@ -287,19 +286,19 @@ namespace Dynamics.AX.Application
 
         protected bool validate_Original()
         {
-            bool _traceEnabled = false;
+            bool setScope = false;
             bool ret;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationServiceController.xpp", "Dynamics.AX.Application.ELREDORTransferReservationServiceController::validate", 46);
-                _traceEnabled = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationServiceController.validate", 1, "ixsalio");
+                setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationServiceController.validate", 1, "ixsalio");
 
                 ret = true;
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationServiceController.xpp", "Dynamics.AX.Application.ELREDORTransferReservationServiceController::validate", 46);
-                if (_traceEnabled)
+                if (setScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORTransferReservationServiceController.validate", 1, "ixsalio");
                 }
@@ -312,17 +311,17 @@ namespace Dynamics.AX.Application
         {
             if (ELREDORTransferReservationServiceController.ELREDORTransferReservationServiceControllerCoCHelper.runList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> _base_stack = default;
+                System.Collections.Generic.Stack<int> stack = default;
                 try
                 {
-                    _base_stack = __ensure_stack("run");
-                    _base_stack.Push(0);
+                    stack = __ensure_stack("run");
+                    stack.Push(0);
                     ELREDORTransferReservationServiceController.ELREDORTransferReservationServiceControllerCoCHelper.callNextRun(this);
                 }
                 finally
                 {
-                    _base_stack.Pop();
-                    if (_base_stack.Count <= 0)
+                    stack.Pop();
+                    if (stack.Count <= 0)
                     {
                         __remove_stack("run");
                     }
@@ -336,12 +335,12 @@ namespace Dynamics.AX.Application
 
         public void run_Original()
         {
-            bool _traceEnabled = false;
+            bool setScope = false;
             XppPrePostArgs _event = default(XppPrePostArgs);
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationServiceController.xpp", "Dynamics.AX.Application.ELREDORTransferReservationServiceController::run", 52);
-                _traceEnabled = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationServiceController.run", 1, "ixsalio");
+                setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationServiceController.run", 1, "ixsalio");
                 if (runPreHandler != null || runPostHandler != null)
                 {
                     _event = new XppPrePostArgs(this);
@@ -360,7 +359,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationServiceController.xpp", "Dynamics.AX.Application.ELREDORTransferReservationServiceController::run", 52);
-                if (_traceEnabled)
+                if (setScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORTransferReservationServiceController.run", 1, "ixsalio");
                 }
@@ -439,17 +438,15 @@ namespace Dynamics.AX.Application
             public static ELREDORTransferReservationServiceController callNextConstruct(
                 ELREDORTransferReservationServiceController instance)
             {
-                System.Collections.Generic.Stack<int> base_stack = ELREDORTransferReservationServiceController.__enter_construct;
-                System.Collections.Generic.Stack<int> stack = base_stack;
-                if (base_stack != null && constructList != null && stack.Count != 0)
+                System.Collections.Generic.Stack<int> stack = ELREDORTransferReservationServiceController.__enter_construct;
+                if (stack != null && constructList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < constructList.Count)
                     {
                         ConstructDelegate method = constructList[i];
-                        System.Collections.Generic.Stack<int> local_stack = stack;
-                        local_stack.Pop();
-                        local_stack.Push(i + 1);
+                        stack.Pop();
+                        stack.Push(i + 1);
                         return method();
                     }
                 }
@@ -460,35 +457,31 @@ namespace Dynamics.AX.Application
             [DebuggerHiddenAttribute()]
             public static void callNextMain(
                 ELREDORTransferReservationServiceController instance,
-                Args arg0)
+                Args _args)
             {
-                System.Collections.Generic.Stack<int> base_stack = ELREDORTransferReservationServiceController.__enter_main;
-                System.Collections.Generic.Stack<int> stack = base_stack;
-                if (base_stack != null && mainList != null && stack.Count != 0)
+                System.Collections.Generic.Stack<int> stack = ELREDORTransferReservationServiceController.__enter_main;
+                if (stack != null && mainList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < mainList.Count)
                     {
                         MainDelegate method = mainList[i];
-                        Args _args = arg0;
-                        System.Collections.Generic.Stack<int> local_stack = stack;
-                        local_stack.Pop();
-                        local_stack.Push(i + 1);
+                        stack.Pop();
+                        stack.Push(i + 1);
                         method(_args);
                         return;
                     }
                 }
 
-                ELREDORTransferReservationServiceController.main_Original(arg0);
+                ELREDORTransferReservationServiceController.main_Original(_args);
             }
 
             [DebuggerHiddenAttribute()]
             public static bool callNextValidate(
                 ELREDORTransferReservationServiceController instance)
             {
-                System.Collections.Generic.Stack<int> base_stack = instance.__ensure_stack("validate");
-                System.Collections.Generic.Stack<int> stack = base_stack;
-                if (base_stack != null && validateList != null && stack.Count != 0)
+                System.Collections.Generic.Stack<int> stack = instance.__ensure_stack("validate");
+                if (stack != null && validateList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < validateList.Count)
@@ -504,11 +497,9 @@ namespace Dynamics.AX.Application
                         if (i < validateList.Count)
                         {
                             ValidateDelegate method = validateList[i];
-                            ELREDORTransferReservationServiceController _instance = instance;
-                            System.Collections.Generic.Stack<int> local_stack = stack;
-                            local_stack.Pop();
-                            local_stack.Push(i + 1);
-                            return method(_instance);
+                            stack.Pop();
+                            stack.Push(i + 1);
+                            return method(instance);
                         }
 
                         stack.Pop();
@@ -523,9 +514,8 @@ namespace Dynamics.AX.Application
             public static void callNextRun(
                 ELREDORTransferReservationServiceController instance)
             {
-                System.Collections.Generic.Stack<int> base_stack = instance.__ensure_stack("run");
-                System.Collections.Generic.Stack<int> stack = base_stack;
-                if (base_stack != null && runList != null && stack.Count != 0)
+                System.Collections.Generic.Stack<int> stack = instance.__ensure_stack("run");
+                if (stack != null && runList != null && stack.Count != 0)
                 {
                     int i;
                     if ((i = stack.Peek()) < runList.Count)
@@ -541,11 +531,9 @@ namespace Dynamics.AX.Application
                         if (i < runList.Count)
                         {
                             RunDelegate method = runList[i];
-                            ELREDORTransferReservationServiceController _instance = instance;
-                            System.Collections.Generic.Stack<int> local_stack = stack;
-                            local_stack.Pop();
-                            local_stack.Push(i + 1);
-                            method(_instance);
+                            stack.Pop();
+                            stack.Push(i + 1);
+                            method(instance);
                             return;
                         }
 
