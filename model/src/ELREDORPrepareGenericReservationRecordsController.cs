@@ -19,12 +19,12 @@ namespace Dynamics.AX.Application
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public static readonly int __k_ELREDORPrepareGenericReservationRecordsControllerId;
-		public static XppPrePostDelegate hd;
-		public static XppPrePostDelegate he;
-		public static XppPrePostDelegate hf;
-		public static XppPrePostDelegate hg;
-		public static XppPrePostDelegate hh;
-		public static XppPrePostDelegate hi;
+		public static XppPrePostDelegate preConstructHandler;
+		public static XppPrePostDelegate postConstructHandler;
+		public static XppPrePostDelegate preMainHandler;
+		public static XppPrePostDelegate postMainHandler;
+		public static XppPrePostDelegate preRunHandler;
+		public static XppPrePostDelegate postRunHandler;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dictionary<string, Stack<int>> methodStateStacks;
 
@@ -100,28 +100,28 @@ namespace Dynamics.AX.Application
 		{
 			if (ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.constructList.Count > 0)
 			{
-				Stack<int> stateStack = ELREDORPrepareGenericReservationRecordsController.hq();
+				Stack<int> stateStack = ELREDORPrepareGenericReservationRecordsController.getConstructCoCStack();
 				try
 				{
 					if (stateStack == null)
 					{
-						ELREDORPrepareGenericReservationRecordsController.hr(stateStack = new Stack<int>());
+						ELREDORPrepareGenericReservationRecordsController.setConstructCoCStack(stateStack = new Stack<int>());
 					}
 					stateStack.Push(0);
-					return ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.kw(null);
+					return ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.nextConstruct(null);
 				}
 				finally
 				{
 					stateStack.Pop();
 					if (stateStack.Count <= 0)
 					{
-						ELREDORPrepareGenericReservationRecordsController.hr(null);
+						ELREDORPrepareGenericReservationRecordsController.setConstructCoCStack(null);
 					}
 				}
 			}
 			else
 			{
-				return ELREDORPrepareGenericReservationRecordsController.hk();
+				return ELREDORPrepareGenericReservationRecordsController.constructCore();
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
 		/// <returns>
 		/// Instance of the controller.
 		/// </returns>
-		public static ELREDORPrepareGenericReservationRecordsController hk()
+		public static ELREDORPrepareGenericReservationRecordsController constructCore()
 		{
 			XppPrePostArgs args = null;
 			bool entered = false;
@@ -140,24 +140,22 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXReservationBatch\AxClass_ELREDORPrepareGenericReservationRecordsController.xpp", @"Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsController::construct", 17u);
 				entered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:ELREDORPrepareGenericReservationRecordsController.construct", 1, @"ixsalio");
 
-				if (ELREDORPrepareGenericReservationRecordsController.hd != null || ELREDORPrepareGenericReservationRecordsController.he != null)
+				if (ELREDORPrepareGenericReservationRecordsController.preConstructHandler != null || ELREDORPrepareGenericReservationRecordsController.postConstructHandler != null)
 				{
 					args = new XppPrePostArgs(null);
-					if (ELREDORPrepareGenericReservationRecordsController.hd != null)
+					if (ELREDORPrepareGenericReservationRecordsController.preConstructHandler != null)
 					{
-						ELREDORPrepareGenericReservationRecordsController.hd(args);
+						ELREDORPrepareGenericReservationRecordsController.preConstructHandler(args);
 					}
 				}
 
-				ELREDORPrepareGenericReservationRecordsController ret_instance = new ELREDORPrepareGenericReservationRecordsController();
+				ELREDORPrepareGenericReservationRecordsController ret_value = new ELREDORPrepareGenericReservationRecordsController();
 
-				ELREDORPrepareGenericReservationRecordsController ret_value = ret_instance;
-
-				if (ELREDORPrepareGenericReservationRecordsController.he != null)
+				if (ELREDORPrepareGenericReservationRecordsController.postConstructHandler != null)
 				{
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					args.setReturnValue(ret_value);
-					ELREDORPrepareGenericReservationRecordsController.he(args);
+					ELREDORPrepareGenericReservationRecordsController.postConstructHandler(args);
 					ret_value = (ELREDORPrepareGenericReservationRecordsController)args.getReturnValue();
 				}
 
@@ -183,28 +181,28 @@ namespace Dynamics.AX.Application
 		{
 			if (ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.mainList.Count > 0)
 			{
-				Stack<int> stateStack = ELREDORPrepareGenericReservationRecordsController.hs();
+				Stack<int> stateStack = ELREDORPrepareGenericReservationRecordsController.getMainCoCStack();
 				try
 				{
 					if (stateStack == null)
 					{
-						ELREDORPrepareGenericReservationRecordsController.ht(stateStack = new Stack<int>());
+						ELREDORPrepareGenericReservationRecordsController.setMainCoCStack(stateStack = new Stack<int>());
 					}
 					stateStack.Push(0);
-					ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.kx(null, _args);
+					ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.nextMain(null, _args);
 				}
 				finally
 				{
 					stateStack.Pop();
 					if (stateStack.Count <= 0)
 					{
-						ELREDORPrepareGenericReservationRecordsController.ht(null);
+						ELREDORPrepareGenericReservationRecordsController.setMainCoCStack(null);
 					}
 				}
 			}
 			else
 			{
-				ELREDORPrepareGenericReservationRecordsController.hl(_args);
+				ELREDORPrepareGenericReservationRecordsController.mainCore(_args);
 			}
 		}
 
@@ -213,7 +211,7 @@ namespace Dynamics.AX.Application
 		/// Use this method to execute the controller.
 		/// </summary>
 		/// <param name="_args">Args that we are passing to the controller.</param>
-		public static void hl([In] Args _args)
+		public static void mainCore([In] Args _args)
 		{
 			bool entered = false;
 			XppPrePostArgs args = null;
@@ -222,13 +220,13 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXReservationBatch\AxClass_ELREDORPrepareGenericReservationRecordsController.xpp", @"Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsController::main", 25u);
 				entered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:ELREDORPrepareGenericReservationRecordsController.main", 1, @"ixsalio");
 
-				if (ELREDORPrepareGenericReservationRecordsController.hf != null || ELREDORPrepareGenericReservationRecordsController.hg != null)
+				if (ELREDORPrepareGenericReservationRecordsController.preMainHandler != null || ELREDORPrepareGenericReservationRecordsController.postMainHandler != null)
 				{
 					args = new XppPrePostArgs(null);
-					if (ELREDORPrepareGenericReservationRecordsController.hf != null)
+					if (ELREDORPrepareGenericReservationRecordsController.preMainHandler != null)
 					{
 						args.addArg("_args", _args);
-						ELREDORPrepareGenericReservationRecordsController.hf(args);
+						ELREDORPrepareGenericReservationRecordsController.preMainHandler(args);
 						_args = (Args)args.getArg("_args");
 					}
 				}
@@ -238,11 +236,11 @@ namespace Dynamics.AX.Application
 				controller.parmLoadFromSysLastValue(false);
 				controller.startOperation();
 
-				if (ELREDORPrepareGenericReservationRecordsController.hg != null)
+				if (ELREDORPrepareGenericReservationRecordsController.postMainHandler != null)
 				{
 					args.setArg("_args", _args);
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					ELREDORPrepareGenericReservationRecordsController.hg(args);
+					ELREDORPrepareGenericReservationRecordsController.postMainHandler(args);
 				}
 			}
 			finally
@@ -264,7 +262,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					stateStack.Push(0);
-					return ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.ky(this);
+					return ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.nextValidate(this);
 				}
 				finally
 				{
@@ -277,11 +275,11 @@ namespace Dynamics.AX.Application
 			}
 			else
 			{
-				return this.hm();
+				return this.validateCore();
 			}
 		}
 
-		protected bool hm()
+		protected bool validateCore()
 		{
 			bool entered = false;
 			try
@@ -313,7 +311,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					stateStack.Push(0);
-					ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.kz(this);
+					ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.nextRun(this);
 				}
 				finally
 				{
@@ -326,14 +324,14 @@ namespace Dynamics.AX.Application
 			}
 			else
 			{
-				this.hn();
+				this.runCore();
 			}
 		}
 
 		/// <summary>
 		/// Entry point that starts the controller.
 		/// </summary>
-		public void hn()
+		public void runCore()
 		{
 			bool entered = false;
 			XppPrePostArgs args = null;
@@ -342,20 +340,20 @@ namespace Dynamics.AX.Application
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXReservationBatch\AxClass_ELREDORPrepareGenericReservationRecordsController.xpp", @"Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsController::run", 35u);
 				entered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:ELREDORPrepareGenericReservationRecordsController.run", 1, @"ixsalio");
 
-				if (ELREDORPrepareGenericReservationRecordsController.hh != null || ELREDORPrepareGenericReservationRecordsController.hi != null)
+				if (ELREDORPrepareGenericReservationRecordsController.preRunHandler != null || ELREDORPrepareGenericReservationRecordsController.postRunHandler != null)
 				{
 					args = new XppPrePostArgs(this);
-					if (ELREDORPrepareGenericReservationRecordsController.hh != null)
+					if (ELREDORPrepareGenericReservationRecordsController.preRunHandler != null)
 					{
-						ELREDORPrepareGenericReservationRecordsController.hh(args);
+						ELREDORPrepareGenericReservationRecordsController.preRunHandler(args);
 					}
 				}
 				base.run();
 
-				if (ELREDORPrepareGenericReservationRecordsController.hi != null)
+				if (ELREDORPrepareGenericReservationRecordsController.postRunHandler != null)
 				{
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					ELREDORPrepareGenericReservationRecordsController.hi(args);
+					ELREDORPrepareGenericReservationRecordsController.postRunHandler(args);
 				}
 			}
 			finally
@@ -393,25 +391,25 @@ namespace Dynamics.AX.Application
 		}
 
 		[SpecialName]
-		public static Stack<int> hq()
+		public static Stack<int> getConstructCoCStack()
 		{
 			return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORPrepareGenericReservationRecordsController).TypeHandle.Value, 1));
 		}
 
 		[SpecialName]
-		public static void hr(Stack<int> _stateStack)
+		public static void setConstructCoCStack(Stack<int> _stateStack)
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORPrepareGenericReservationRecordsController).TypeHandle.Value, 1), _stateStack);
 		}
 
 		[SpecialName]
-		public static Stack<int> hs()
+		public static Stack<int> getMainCoCStack()
 		{
 			return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORPrepareGenericReservationRecordsController).TypeHandle.Value, 2));
 		}
 
 		[SpecialName]
-		public static void ht(Stack<int> _stateStack)
+		public static void setMainCoCStack(Stack<int> _stateStack)
 		{
 			Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORPrepareGenericReservationRecordsController).TypeHandle.Value, 2), _stateStack);
 		}
@@ -421,54 +419,52 @@ namespace Dynamics.AX.Application
 
 		public class ELREDORPrepareGenericReservationRecordsControllerCoCHelper
 		{
-			public static List<ELREDORPrepareGenericReservationRecordsController.aj> constructList = new List<ELREDORPrepareGenericReservationRecordsController.aj>(4);
-			public static List<ELREDORPrepareGenericReservationRecordsController.ak> mainList = new List<ELREDORPrepareGenericReservationRecordsController.ak>(4);
-			public static List<ELREDORPrepareGenericReservationRecordsController.al> validateList = new List<ELREDORPrepareGenericReservationRecordsController.al>(4);
+			public static List<ELREDORPrepareGenericReservationRecordsController.ConstructDelegate> constructList = new List<ELREDORPrepareGenericReservationRecordsController.ConstructDelegate>(4);
+			public static List<ELREDORPrepareGenericReservationRecordsController.MainDelegate> mainList = new List<ELREDORPrepareGenericReservationRecordsController.MainDelegate>(4);
+			public static List<ELREDORPrepareGenericReservationRecordsController.ValidateDelegate> validateList = new List<ELREDORPrepareGenericReservationRecordsController.ValidateDelegate>(4);
 			public static List<Type> validateTypeList = new List<Type>(4);
-			public static List<ELREDORPrepareGenericReservationRecordsController.am> runList = new List<ELREDORPrepareGenericReservationRecordsController.am>(4);
+			public static List<ELREDORPrepareGenericReservationRecordsController.RunDelegate> runList = new List<ELREDORPrepareGenericReservationRecordsController.RunDelegate>(4);
 			public static List<Type> runTypeList = new List<Type>(4);
 
 			[DebuggerHidden]
-			public static ELREDORPrepareGenericReservationRecordsController kw(ELREDORPrepareGenericReservationRecordsController instance)
+			public static ELREDORPrepareGenericReservationRecordsController nextConstruct(ELREDORPrepareGenericReservationRecordsController instance)
 			{
 				Stack<int> stateStack;
-				if ((stateStack = ELREDORPrepareGenericReservationRecordsController.hq()) != null && ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.constructList != null && stateStack.Count > 0)
+				if ((stateStack = ELREDORPrepareGenericReservationRecordsController.getConstructCoCStack()) != null && ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.constructList != null && stateStack.Count > 0)
 				{
 					int num;
 					if ((num = stateStack.Peek()) < ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.constructList.Count)
 					{
-						ELREDORPrepareGenericReservationRecordsController.aj @delegate = ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.constructList[num];
+						ELREDORPrepareGenericReservationRecordsController.ConstructDelegate @delegate = ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.constructList[num];
 						stateStack.Pop();
 						stateStack.Push(num + 1);
 						return @delegate();
 					}
 				}
-				return ELREDORPrepareGenericReservationRecordsController.hk();
+				return ELREDORPrepareGenericReservationRecordsController.constructCore();
 			}
 
 			[DebuggerHidden]
-			public static void kx(ELREDORPrepareGenericReservationRecordsController instance, Args arg0)
+			public static void nextMain(ELREDORPrepareGenericReservationRecordsController instance, Args _args)
 			{
 				Stack<int> stateStack;
-				if ((stateStack = ELREDORPrepareGenericReservationRecordsController.hs()) != null && ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.mainList != null && stateStack.Count > 0)
+				if ((stateStack = ELREDORPrepareGenericReservationRecordsController.getMainCoCStack()) != null && ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.mainList != null && stateStack.Count > 0)
 				{
 					int num;
 					if ((num = stateStack.Peek()) < ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.mainList.Count)
 					{
-						ELREDORPrepareGenericReservationRecordsController.ak @delegate = ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.mainList[num];
-						Args arg;
-						arg = arg0;
+						ELREDORPrepareGenericReservationRecordsController.MainDelegate @delegate = ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.mainList[num];
 						stateStack.Pop();
 						stateStack.Push(num + 1);
-						@delegate(arg);
+						@delegate(_args);
 						return;
 					}
 				}
-				ELREDORPrepareGenericReservationRecordsController.hl(arg0);
+				ELREDORPrepareGenericReservationRecordsController.mainCore(_args);
 			}
 
 			[DebuggerHidden]
-			public static bool ky(ELREDORPrepareGenericReservationRecordsController instance)
+			public static bool nextValidate(ELREDORPrepareGenericReservationRecordsController instance)
 			{
 				Stack<int> stateStack;
 				if ((stateStack = instance.getMethodStateStack("validate")) != null && ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.validateList != null && stateStack.Count > 0)
@@ -482,12 +478,10 @@ namespace Dynamics.AX.Application
 						}
 						if (num < ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.validateList.Count)
 						{
-							ELREDORPrepareGenericReservationRecordsController.al @delegate = ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.validateList[num];
-							ELREDORPrepareGenericReservationRecordsController arg;
-							arg = instance;
+							ELREDORPrepareGenericReservationRecordsController.ValidateDelegate @delegate = ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.validateList[num];
 							stateStack.Pop();
 							stateStack.Push(num + 1);
-							return @delegate(arg);
+							return @delegate(instance);
 						}
 						else
 						{
@@ -496,11 +490,11 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				return instance.hm();
+				return instance.validateCore();
 			}
 
 			[DebuggerHidden]
-			public static void kz(ELREDORPrepareGenericReservationRecordsController instance)
+			public static void nextRun(ELREDORPrepareGenericReservationRecordsController instance)
 			{
 				Stack<int> stateStack;
 				if ((stateStack = instance.getMethodStateStack("run")) != null && ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.runList != null && stateStack.Count > 0)
@@ -514,12 +508,10 @@ namespace Dynamics.AX.Application
 						}
 						if (num < ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.runList.Count)
 						{
-							ELREDORPrepareGenericReservationRecordsController.am @delegate = ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.runList[num];
-							ELREDORPrepareGenericReservationRecordsController arg;
-							arg = instance;
+							ELREDORPrepareGenericReservationRecordsController.RunDelegate @delegate = ELREDORPrepareGenericReservationRecordsController.ELREDORPrepareGenericReservationRecordsControllerCoCHelper.runList[num];
 							stateStack.Pop();
 							stateStack.Push(num + 1);
-							@delegate(arg);
+							@delegate(instance);
 							return;
 						}
 						else
@@ -529,16 +521,16 @@ namespace Dynamics.AX.Application
 						}
 					}
 				}
-				instance.hn();
+				instance.runCore();
 			}
 		}
 
-		public delegate ELREDORPrepareGenericReservationRecordsController aj();
+		public delegate ELREDORPrepareGenericReservationRecordsController ConstructDelegate();
 
-		public delegate void ak(Args p0);
+		public delegate void MainDelegate(Args _args);
 
-		public delegate void am(ELREDORPrepareGenericReservationRecordsController p0);
+		public delegate void RunDelegate(ELREDORPrepareGenericReservationRecordsController _instance);
 
-		public delegate bool al(ELREDORPrepareGenericReservationRecordsController p0);
+		public delegate bool ValidateDelegate(ELREDORPrepareGenericReservationRecordsController _instance);
 	}
 }
