@@ -127,9 +127,7 @@ namespace Dynamics.AX.Application
 						preConstructHandler(args);
 					}
 				}
-				ELREDORProcessGenericReservationRecordsController anInstance;
-				anInstance = new ELREDORProcessGenericReservationRecordsController();
-				___Result = anInstance;
+				___Result = new ELREDORProcessGenericReservationRecordsController();
 				if(postConstructHandler != null)
 				{
 					args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -200,12 +198,11 @@ namespace Dynamics.AX.Application
 						_args = (Args)args.getArg("_args");
 					}
 				}
-				ELREDORProcessGenericReservationRecordsController ___Controller = ELREDORProcessGenericReservationRecordsController.construct();
-				___Controller.parmExecutionMode(SysOperationExecutionMode.Synchronous);
-				SysOperationController ___ControllerSysOperationController = ___Controller;
-				___ControllerSysOperationController.parmArgs(_args);
-				___Controller.parmLoadFromSysLastValue(false);
-				___Controller.startOperation();
+				ELREDORProcessGenericReservationRecordsController controller = ELREDORProcessGenericReservationRecordsController.construct();
+				controller.parmExecutionMode(SysOperationExecutionMode.Synchronous);
+				controller.parmArgs(_args);
+				controller.parmLoadFromSysLastValue(false);
+				controller.startOperation();
 				if(postMainHandler != null)
 				{
 					args.setArg("_args", _args);
@@ -229,19 +226,19 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		protected override bool validate()
 		{
-			Stack<int> a = null;
+			Stack<int> stack = null;
 			if(ELREDORProcessGenericReservationRecordsControllerCoCHelper.validateList.Count > 0)
 			{
 				try
 				{
-					a = this.getCoCStack("validate");
-					a.Push(0);
+					stack = this.getCoCStack("validate");
+					stack.Push(0);
 					return ELREDORProcessGenericReservationRecordsControllerCoCHelper.nextValidate(this);
 				}
 				finally
 				{
-					a.Pop();
-					if(a.Count <= 0)
+					stack.Pop();
+					if(stack.Count <= 0)
 					{
 						this.removeCoCStack("validate");
 					}
@@ -278,20 +275,20 @@ namespace Dynamics.AX.Application
 		[DebuggerHidden]
 		public override void run()
 		{
-			Stack<int> a = null;
+			Stack<int> stack = null;
 			if(ELREDORProcessGenericReservationRecordsControllerCoCHelper.runList.Count > 0)
 			{
 				try
 				{
-					a = this.getCoCStack("run");
-					a.Push(0);
+					stack = this.getCoCStack("run");
+					stack.Push(0);
 					ELREDORProcessGenericReservationRecordsControllerCoCHelper.nextRun(this);
 					return;
 				}
 				finally
 				{
-					a.Pop();
-					if(a.Count <= 0)
+					stack.Pop();
+					if(stack.Count <= 0)
 					{
 						this.removeCoCStack("run");
 					}
@@ -341,14 +338,14 @@ namespace Dynamics.AX.Application
 			{
 				this.cocStacks = new Dictionary<string, Stack<int>>();
 			}
-			Stack<int> Stack;
-			if(this.cocStacks.TryGetValue(_methodName, out Stack))
+			Stack<int> stack;
+			if(this.cocStacks.TryGetValue(_methodName, out stack))
 			{
-				return Stack;
+				return stack;
 			}
-			Stack = new Stack<int>();
-			this.cocStacks.Add(_methodName, Stack);
-			return Stack;
+			stack = new Stack<int>();
+			this.cocStacks.Add(_methodName, stack);
+			return stack;
 		}
 
 		private void removeCoCStack(string _methodName)
@@ -359,22 +356,22 @@ namespace Dynamics.AX.Application
 		[System.Runtime.CompilerServices.SpecialName]
 		public static Stack<int> getConstructCoCStack()
 		{
-			return (Stack<int>)(XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORProcessGenericReservationRecordsController).TypeHandle.Value, (int)1)));
+			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORProcessGenericReservationRecordsController).TypeHandle.Value, 1));
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		public static void setConstructCoCStack(Stack<int> __currentCoCStack)
 		{
-			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORProcessGenericReservationRecordsController).TypeHandle.Value, (int)1), __currentCoCStack);
+			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORProcessGenericReservationRecordsController).TypeHandle.Value, 1), __currentCoCStack);
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		public static Stack<int> getMainCoCStack()
 		{
-			return (Stack<int>)(XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORProcessGenericReservationRecordsController).TypeHandle.Value, (int)2)));
+			return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORProcessGenericReservationRecordsController).TypeHandle.Value, 2));
 		}
 		[System.Runtime.CompilerServices.SpecialName]
 		public static void setMainCoCStack(Stack<int> __currentCoCStack)
 		{
-			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORProcessGenericReservationRecordsController).TypeHandle.Value, (int)2), __currentCoCStack);
+			XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(ELREDORProcessGenericReservationRecordsController).TypeHandle.Value, 2), __currentCoCStack);
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
 		internal object __Extensions
@@ -413,7 +410,7 @@ namespace Dynamics.AX.Application
 			}
 
 			[DebuggerHidden]
-			public static void nextMain(ELREDORProcessGenericReservationRecordsController instance, Args arg0)
+			public static void nextMain(ELREDORProcessGenericReservationRecordsController instance, Args _args)
 			{
 				Stack<int> stack = ELREDORProcessGenericReservationRecordsController.getMainCoCStack();
 				if(stack != null && mainList != null && stack.Count != 0)
@@ -424,11 +421,11 @@ namespace Dynamics.AX.Application
 						MainDelegate next = mainList[index];
 						stack.Pop();
 						stack.Push(index + 1);
-						next(arg0);
+						next(_args);
 						return;
 					}
 				}
-				ELREDORProcessGenericReservationRecordsController.mainCore(arg0);
+				ELREDORProcessGenericReservationRecordsController.mainCore(_args);
 			}
 
 			[DebuggerHidden]
@@ -498,8 +495,8 @@ namespace Dynamics.AX.Application
 		}
 
 		public delegate ELREDORProcessGenericReservationRecordsController ConstructDelegate();
-		public delegate void MainDelegate(Args p0);
-		public delegate void RunDelegate(ELREDORProcessGenericReservationRecordsController p0);
-		public delegate bool ValidateDelegate(ELREDORProcessGenericReservationRecordsController p0);
+		public delegate void MainDelegate(Args _args);
+		public delegate void RunDelegate(ELREDORProcessGenericReservationRecordsController _instance);
+		public delegate bool ValidateDelegate(ELREDORProcessGenericReservationRecordsController _instance);
 	}
 }
