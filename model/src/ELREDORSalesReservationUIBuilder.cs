@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("ELREDORSalesReservationUIBuilder");
-                ELREDORSalesReservationUIBuilder.__k_ELREDORSalesReservationUIBuilderId = (int)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("ELREDORSalesReservationUIBuilder");
+                ELREDORSalesReservationUIBuilder.__k_ELREDORSalesReservationUIBuilderId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("ELREDORSalesReservationUIBuilder");
             }
             catch (Exception __exception)
             {
@@ -50,17 +50,17 @@ namespace Dynamics.AX.Application
         {
             if (ELREDORSalesReservationUIBuilderCoCHelper.getAllowOverrideTimeFenceList.Count > 0)
             {
-                Stack<int> retIdx = null;
+                Stack<int> cocStack = null;
                 try
                 {
-                    retIdx = this.getCoCStack("getAllowOverrideTimeFence");
-                    retIdx.Push(0);
+                    cocStack = this.getCoCStack("getAllowOverrideTimeFence");
+                    cocStack.Push(0);
                     return ELREDORSalesReservationUIBuilderCoCHelper.nextGetAllowOverrideTimeFence(this);
                 }
                 finally
                 {
-                    retIdx.Pop();
-                    if (retIdx.Count <= 0)
+                    cocStack.Pop();
+                    if (cocStack.Count <= 0)
                     {
                         removeCoCStack("getAllowOverrideTimeFence");
                     }
@@ -74,18 +74,18 @@ namespace Dynamics.AX.Application
         
         protected Microsoft.Dynamics.Ax.Xpp.NoYes getAllowOverrideTimeFenceOriginal()
         {
-            bool __runOriginal = false;
+            bool setScope = false;
             Microsoft.Dynamics.Ax.Xpp.NoYes retValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORSalesReservationUIBuilder.xpp", "Dynamics.AX.Application.ELREDORSalesReservationUIBuilder::getAllowOverrideTimeFence", 10);
-                __runOriginal = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORSalesReservationUIBuilder.getAllowOverrideTimeFence", 1, "ixsalio");
+                setScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORSalesReservationUIBuilder.getAllowOverrideTimeFence", 1, "ixsalio");
                 retValue = ELREDORParameters.find().SalesReservationsAllowOverrideTimeFence;
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORSalesReservationUIBuilder.xpp", "Dynamics.AX.Application.ELREDORSalesReservationUIBuilder::getAllowOverrideTimeFence", 10);
-                if (__runOriginal)
+                if (setScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORSalesReservationUIBuilder.getAllowOverrideTimeFence", 1, "ixsalio");
                 }
@@ -93,33 +93,33 @@ namespace Dynamics.AX.Application
             return retValue;
         }
         
-        private Stack<int> getCoCStack(string __s)
+        private Stack<int> getCoCStack(string methodName)
         {
             if (this.cocStackMap == null)
             {
                 this.cocStackMap = new Dictionary<string, Stack<int>>();
             }
-            Stack<int> idx = null;
-            if (this.cocStackMap.TryGetValue(__s, out idx))
+            Stack<int> cocStack = null;
+            if (this.cocStackMap.TryGetValue(methodName, out cocStack))
             {
-                return idx;
+                return cocStack;
             }
-            idx = new Stack<int>();
-            this.cocStackMap.Add(__s, idx);
-            return idx;
+            cocStack = new Stack<int>();
+            this.cocStackMap.Add(methodName, cocStack);
+            return cocStack;
         }
         
-        private void removeCoCStack(string __s)
+        private void removeCoCStack(string methodName)
         {
-            this.cocStackMap.Remove(__s);
+            this.cocStackMap.Remove(methodName);
         }
         
-        public ELREDORSalesReservationUIBuilder(XppObjectBase _prms1, SysOperationController _prms2, string _prms3) : 
-                base(_prms1, _prms2, _prms3)
+        public ELREDORSalesReservationUIBuilder(XppObjectBase _dialog, SysOperationController _controller, string _contractName) : 
+                base(_dialog, _controller, _contractName)
         {
             if (__shouldCallNew(typeof(Dynamics.AX.Application.ELREDORSalesReservationUIBuilder)))
             {
-                base.@new(_prms1, _prms2, _prms3);
+                base.@new(_dialog, _controller, _contractName);
             }
         }
         
@@ -140,12 +140,11 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static Microsoft.Dynamics.Ax.Xpp.NoYes nextGetAllowOverrideTimeFence(ELREDORSalesReservationUIBuilder instance)
             {
-                Stack<int> stackHandle_stackVar0 = instance.getCoCStack("getAllowOverrideTimeFence");
-                Stack<int> idxStack = stackHandle_stackVar0;
-                if (stackHandle_stackVar0 != null && getAllowOverrideTimeFenceList != null && idxStack.Count != 0)
+                Stack<int> cocStack = instance.getCoCStack("getAllowOverrideTimeFence");
+                if (cocStack != null && getAllowOverrideTimeFenceList != null && cocStack.Count != 0)
                 {
                     int idx;
-                    if ((idx = idxStack.Peek()) < getAllowOverrideTimeFenceList.Count)
+                    if ((idx = cocStack.Peek()) < getAllowOverrideTimeFenceList.Count)
                     {
                         while (idx < getAllowOverrideTimeFenceTypeList.Count)
                         {
@@ -158,17 +157,15 @@ namespace Dynamics.AX.Application
                         }
                         if (idx >= getAllowOverrideTimeFenceList.Count)
                         {
-                            idxStack.Pop();
-                            idxStack.Push(idx);
+                            cocStack.Pop();
+                            cocStack.Push(idx);
                         }
                         else
                         {
                             ELREDORSalesReservationUIBuilder.GetAllowOverrideTimeFenceDelegate del = getAllowOverrideTimeFenceList[idx];
-                            ELREDORSalesReservationUIBuilder __get_instance = instance;
-                            Stack<int> __get_idxStack = idxStack;
-                            __get_idxStack.Pop();
-                            __get_idxStack.Push(idx + 1);
-                            return del(__get_instance);
+                            cocStack.Pop();
+                            cocStack.Push(idx + 1);
+                            return del(instance);
                         }
                     }
                 }
@@ -176,6 +173,6 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes GetAllowOverrideTimeFenceDelegate(ELREDORSalesReservationUIBuilder p0);
+        public delegate Microsoft.Dynamics.Ax.Xpp.NoYes GetAllowOverrideTimeFenceDelegate(ELREDORSalesReservationUIBuilder _instance);
     }
 }

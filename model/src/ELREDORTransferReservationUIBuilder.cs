@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
 				try
 				{
 					methodCallStack.Push(0);
-					return ELREDORTransferReservationUIBuilder.ELREDORTransferReservationUIBuilderCoCHelper.NextCoCMethod0(this);
+					return ELREDORTransferReservationUIBuilder.ELREDORTransferReservationUIBuilderCoCHelper.nextGetAllowOverrideTimeFence(this);
 				}
 				finally
 				{
@@ -81,18 +81,18 @@ namespace Dynamics.AX.Application
 
 		protected NoYes getAllowOverrideTimeFenceCore()
 		{
-			bool XppSourceCodeTracingEnabled = false;
+			bool setScope = false;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationUIBuilder.xpp", "Dynamics.AX.Application.ELREDORTransferReservationUIBuilder::getAllowOverrideTimeFence", 10u);
-				XppSourceCodeTracingEnabled = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationUIBuilder.getAllowOverrideTimeFence", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservationUIBuilder.getAllowOverrideTimeFence", 1, "ixsalio");
 				NoYes result = ELREDORParameters.find().TransferReservationsAllowOverrideTimeFence;
 				return result;
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservationUIBuilder.xpp", "Dynamics.AX.Application.ELREDORTransferReservationUIBuilder::getAllowOverrideTimeFence", 10u);
-				if (XppSourceCodeTracingEnabled)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORTransferReservationUIBuilder.getAllowOverrideTimeFence", 1, "ixsalio");
 				}
@@ -134,12 +134,12 @@ namespace Dynamics.AX.Application
 
 		public class ELREDORTransferReservationUIBuilderCoCHelper
 		{
-			public static List<CoCMethod0> getAllowOverrideTimeFenceList = new List<CoCMethod0>(4);
+			public static List<GetAllowOverrideTimeFenceDelegate> getAllowOverrideTimeFenceList = new List<GetAllowOverrideTimeFenceDelegate>(4);
 
 			public static List<Type> getAllowOverrideTimeFenceTypeList = new List<Type>(4);
 
 			[DebuggerHidden]
-			public static NoYes NextCoCMethod0(ELREDORTransferReservationUIBuilder instance)
+			public static NoYes nextGetAllowOverrideTimeFence(ELREDORTransferReservationUIBuilder instance)
 			{
 				var methodCallStack = instance.__RegisterCoCEnter("getAllowOverrideTimeFence");
 				if (methodCallStack != null
@@ -154,11 +154,9 @@ namespace Dynamics.AX.Application
 						if (nextIndex < getAllowOverrideTimeFenceList.Count)
 						{
 							var nextMethod = getAllowOverrideTimeFenceList[nextIndex];
-							var tempInstance = instance;
-							var count = methodCallStack;
-							count.Pop();
-							count.Push(nextIndex + 1);
-							return nextMethod(tempInstance);
+							methodCallStack.Pop();
+							methodCallStack.Push(nextIndex + 1);
+							return nextMethod(instance);
 						}
 
 						methodCallStack.Pop();
@@ -172,6 +170,6 @@ namespace Dynamics.AX.Application
 
 		#endregion
 
-		public delegate NoYes CoCMethod0(ELREDORTransferReservationUIBuilder p0);
+		public delegate NoYes GetAllowOverrideTimeFenceDelegate(ELREDORTransferReservationUIBuilder _instance);
 	}
 }
