@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 	/// Used to build dialog for the DCT and display dialog controls for
 	/// some of the parameters of the ELREDORReservationDataContract class.
 	/// </summary>
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
 	public abstract class ELREDORReservationUIBuilder : SysOperationAutomaticUIBuilder
 	{
 		/// <summary>
@@ -24,9 +24,9 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public DialogField dialogFieldTimeFence;
 		/// <summary>
-		/// DCT instance to make reservations for the sales orders
+		/// DCT instance of the reservation batch
 		/// </summary>
-		public ELREDORReservationDataContract transferReservationDataContract;
+		public ELREDORReservationDataContract reservationDataContract;
 		/// <summary>
 		/// Pre event handler for postBuild
 		/// </summary>
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
 				{
 					indexStack = getCoCIndexStack("postBuild");
 					indexStack.Push(0);
-					ELREDORReservationUIBuilderCoCHelper.CoCMethodCallpostBuild(this);
+					ELREDORReservationUIBuilderCoCHelper.callNextPostBuild(this);
 				}
 				finally
 				{
@@ -136,24 +136,24 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public void postBuildImplementation()
 		{
-			bool errorOccured = false;
+			bool setScope = false;
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORReservationUIBuilder.xpp", "Dynamics.AX.Application.ELREDORReservationUIBuilder::postBuild", 25u);
-				errorOccured = ManagedSessionState.EnterPublisherScope("class:ELREDORReservationUIBuilder.postBuild", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORReservationUIBuilder.postBuild", 1, "ixsalio");
 				if (postBuildPreHandler != null || postBuildPostHandler != null)
 				{
-					xppPrePostArgs = new XppPrePostArgs((object)this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (postBuildPreHandler != null)
 					{
 						postBuildPreHandler(xppPrePostArgs);
 					}
 				}
 				base.postBuild();
-				transferReservationDataContract = (ELREDORReservationDataContract)(object)this.dataContractObject();
-				dialogFieldTimeFence = this.bindInfo().getDialogField((XppObjectBase)transferReservationDataContract, "parmTimeFence");
-				dialogFieldTimeFence.enabled(((int)getAllowOverrideTimeFence() != 0) ? true : false);
+				reservationDataContract = (ELREDORReservationDataContract)this.dataContractObject();
+				dialogFieldTimeFence = this.bindInfo().getDialogField(reservationDataContract, "parmTimeFence");
+				dialogFieldTimeFence.enabled(getAllowOverrideTimeFence() == NoYes.Yes);
 				if (postBuildPostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORReservationUIBuilder.xpp", "Dynamics.AX.Application.ELREDORReservationUIBuilder::postBuild", 25u);
-				if (errorOccured)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORReservationUIBuilder.postBuild", 1, "ixsalio");
 				}
@@ -200,12 +200,12 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// Creates a <see cref="T:Dynamics.AX.Application.ELREDORReservationUIBuilder" /> class.
 		/// </summary>
-		public ELREDORReservationUIBuilder(XppObjectBase _calledFrom, SysOperationController _dialog, string _caption) : base(_calledFrom, _dialog, _caption)
+		public ELREDORReservationUIBuilder(XppObjectBase _dialog, SysOperationController _controller, string _contractName) : base(_dialog, _controller, _contractName)
 		{
 			__InitFields();
 			if (__shouldCallNew(typeof(ELREDORReservationUIBuilder)))
 			{
-				base.@new(_calledFrom, _dialog, _caption);
+				base.@new(_dialog, _controller, _contractName);
 			}
 		}
 
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(ELREDORReservationUIBuilder), (object)this);
+				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(ELREDORReservationUIBuilder), this);
 			}
 		}
 
@@ -239,12 +239,11 @@ namespace Dynamics.AX.Application
 			/// CoC Method caller
 			/// </summary>
 			[DebuggerHidden]
-			public static void CoCMethodCallpostBuild(ELREDORReservationUIBuilder instance)
+			public static void callNextPostBuild(ELREDORReservationUIBuilder instance)
 			{
 				Stack<int> indexStack = instance.getCoCIndexStack("postBuild");
-				Stack<int> currentStack = indexStack;
 				int index;
-				if (indexStack != null && postBuildList != null && currentStack.Count != 0 && (index = currentStack.Peek()) < postBuildList.Count)
+				if (indexStack != null && postBuildList != null && indexStack.Count != 0 && (index = indexStack.Peek()) < postBuildList.Count)
 				{
 					while (index < postBuildTypeList.Count && !instance.GetType().Equals(postBuildTypeList[index]) && !instance.GetType().IsSubclassOf(postBuildTypeList[index]))
 					{
@@ -252,17 +251,15 @@ namespace Dynamics.AX.Application
 					}
 					if (index >= postBuildList.Count)
 					{
-						currentStack.Pop();
-						currentStack.Push(index);
+						indexStack.Pop();
+						indexStack.Push(index);
 					}
 					else
 					{
 						PostBuildDelegate nextWrapper = postBuildList[index];
-						ELREDORReservationUIBuilder target = instance;
-						Stack<int> stack = currentStack;
-						stack.Pop();
-						stack.Push(index + 1);
-						nextWrapper(target);
+						indexStack.Pop();
+						indexStack.Push(index + 1);
+						nextWrapper(instance);
 						return;
 					}
 				}
