@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 	/// Used to build dialog controls for some of the fields in the
 	/// ELREDORProcessGenericReservationRecordsDataContract class.
 	/// </summary>
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)0)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
 	public sealed class ELREDORProcessGenericReservationRecordsUIBuilder : SysOperationAutomaticUIBuilder
 	{
 		/// <summary>
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
 				{
 					indexStack = getCoCIndexStack("postBuild");
 					indexStack.Push(0);
-					ELREDORProcessGenericReservationRecordsUIBuilderCoCHelper.CoCMethodCallpostBuild(this);
+					ELREDORProcessGenericReservationRecordsUIBuilderCoCHelper.callNextPostBuild(this);
 				}
 				finally
 				{
@@ -133,26 +133,26 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public void postBuildImplementation()
 		{
-			bool errorOccured = false;
+			bool setScope = false;
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsUIBuilder.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsUIBuilder::postBuild", 16u);
-				errorOccured = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsUIBuilder.postBuild", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsUIBuilder.postBuild", 1, "ixsalio");
 				if (postBuildPreHandler != null || postBuildPostHandler != null)
 				{
-					xppPrePostArgs = new XppPrePostArgs((object)this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (postBuildPreHandler != null)
 					{
 						postBuildPreHandler(xppPrePostArgs);
 					}
 				}
 				base.postBuild();
-				ELREDORProcessGenericReservationRecordsDataContract dataContract = (ELREDORProcessGenericReservationRecordsDataContract)(object)this.dataContractObject();
-				dialogFieldReservationId = this.bindInfo().getDialogField((XppObjectBase)dataContract, "parmReservationId");
-				if (TrueFalseHelper.TrueFalse((XppObjectBase)dialogFieldReservationId))
+				ELREDORProcessGenericReservationRecordsDataContract dataContract = (ELREDORProcessGenericReservationRecordsDataContract)this.dataContractObject();
+				dialogFieldReservationId = this.bindInfo().getDialogField(dataContract, "parmReservationId");
+				if (TrueFalseHelper.TrueFalse(dialogFieldReservationId))
 				{
-					dialogFieldReservationId.registerOverrideMethod("lookup", "lookupReservationId", (XppObjectBase)this);
+					dialogFieldReservationId.registerOverrideMethod("lookup", "lookupReservationId", this);
 				}
 				if (postBuildPostHandler != null)
 				{
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsUIBuilder.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsUIBuilder::postBuild", 16u);
-				if (errorOccured)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORProcessGenericReservationRecordsUIBuilder.postBuild", 1, "ixsalio");
 				}
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
 				{
 					indexStack = getCoCIndexStack("lookupReservationId");
 					indexStack.Push(0);
-					ELREDORProcessGenericReservationRecordsUIBuilderCoCHelper.CoCMethodCalllookupReservationId(this, _control);
+					ELREDORProcessGenericReservationRecordsUIBuilderCoCHelper.callNextLookupReservationId(this, _control);
 				}
 				finally
 				{
@@ -205,33 +205,33 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public void lookupReservationIdImplementation([In] FormStringControl _control)
 		{
-			bool errorOccured = false;
+			bool setScope = false;
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsUIBuilder.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsUIBuilder::lookupReservationId", 29u);
-				errorOccured = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsUIBuilder.lookupReservationId", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsUIBuilder.lookupReservationId", 1, "ixsalio");
 				if (lookupReservationIdPreHandler != null || lookupReservationIdPostHandler != null)
 				{
-					xppPrePostArgs = new XppPrePostArgs((object)this);
+					xppPrePostArgs = new XppPrePostArgs(this);
 					if (lookupReservationIdPreHandler != null)
 					{
-						xppPrePostArgs.addArg("_control", (object)_control);
+						xppPrePostArgs.addArg("_control", _control);
 						lookupReservationIdPreHandler(xppPrePostArgs);
 						_control = (FormStringControl)xppPrePostArgs.getArg("_control");
 					}
 				}
-				Query query = (Query)(object)((XppObjectBase)new Query()).VerifyKernelClass();
+				Query query = (Query)new Query().VerifyKernelClass();
 				QueryBuildDataSource queryBuildDataSource = query.addDataSource(ELREDORReservationTableTmp.__k_ELREDORReservationTableTmpId);
 				queryBuildDataSource.addGroupByField(ELREDORReservationTableTmp.__k_ReservationId_ID);
 				queryBuildDataSource.fields().addField(ELREDORReservationTableTmp.__k_ReservationId_ID);
-				SysTableLookup sysTableLookup = SysTableLookup.newParameters(ELREDORReservationTableTmp.__k_ELREDORReservationTableTmpId, (FormControl)_control);
+				SysTableLookup sysTableLookup = SysTableLookup.newParameters(ELREDORReservationTableTmp.__k_ELREDORReservationTableTmpId, _control);
 				sysTableLookup.addLookupfield(ELREDORReservationTableTmp.__k_ReservationId_ID);
-				((SysTableLookupBase)sysTableLookup).parmQuery(query);
+				sysTableLookup.parmQuery(query);
 				sysTableLookup.performFormLookup();
 				if (lookupReservationIdPostHandler != null)
 				{
-					xppPrePostArgs.setArg("_control", (object)_control);
+					xppPrePostArgs.setArg("_control", _control);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					lookupReservationIdPostHandler(xppPrePostArgs);
 				}
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsUIBuilder.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsUIBuilder::lookupReservationId", 29u);
-				if (errorOccured)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORProcessGenericReservationRecordsUIBuilder.lookupReservationId", 1, "ixsalio");
 				}
@@ -276,12 +276,12 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// Creates a <see cref="T:Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsUIBuilder" /> class.
 		/// </summary>
-		public ELREDORProcessGenericReservationRecordsUIBuilder(XppObjectBase _calledFrom, SysOperationController _dialog, string _caption) : base(_calledFrom, _dialog, _caption)
+		public ELREDORProcessGenericReservationRecordsUIBuilder(XppObjectBase _dialog, SysOperationController _controller, string _contractName) : base(_dialog, _controller, _contractName)
 		{
 			__InitFields();
 			if (__shouldCallNew(typeof(ELREDORProcessGenericReservationRecordsUIBuilder)))
 			{
-				base.@new(_calledFrom, _dialog, _caption);
+				base.@new(_dialog, _controller, _contractName);
 			}
 		}
 
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(ELREDORProcessGenericReservationRecordsUIBuilder), (object)this);
+				return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(ELREDORProcessGenericReservationRecordsUIBuilder), this);
 			}
 		}
 
@@ -323,12 +323,11 @@ namespace Dynamics.AX.Application
 			/// CoC Method caller
 			/// </summary>
 			[DebuggerHidden]
-			public static void CoCMethodCallpostBuild(ELREDORProcessGenericReservationRecordsUIBuilder instance)
+			public static void callNextPostBuild(ELREDORProcessGenericReservationRecordsUIBuilder instance)
 			{
 				Stack<int> indexStack = instance.getCoCIndexStack("postBuild");
-				Stack<int> currentStack = indexStack;
 				int index;
-				if (indexStack != null && postBuildList != null && currentStack.Count != 0 && (index = currentStack.Peek()) < postBuildList.Count)
+				if (indexStack != null && postBuildList != null && indexStack.Count != 0 && (index = indexStack.Peek()) < postBuildList.Count)
 				{
 					while (index < postBuildTypeList.Count && !instance.GetType().Equals(postBuildTypeList[index]) && !instance.GetType().IsSubclassOf(postBuildTypeList[index]))
 					{
@@ -336,17 +335,15 @@ namespace Dynamics.AX.Application
 					}
 					if (index >= postBuildList.Count)
 					{
-						currentStack.Pop();
-						currentStack.Push(index);
+						indexStack.Pop();
+						indexStack.Push(index);
 					}
 					else
 					{
 						PostBuildDelegate nextWrapper = postBuildList[index];
-						ELREDORProcessGenericReservationRecordsUIBuilder target = instance;
-						Stack<int> stack = currentStack;
-						stack.Pop();
-						stack.Push(index + 1);
-						nextWrapper(target);
+						indexStack.Pop();
+						indexStack.Push(index + 1);
+						nextWrapper(instance);
 						return;
 					}
 				}
@@ -357,12 +354,11 @@ namespace Dynamics.AX.Application
 			/// CoC Method caller
 			/// </summary>
 			[DebuggerHidden]
-			public static void CoCMethodCalllookupReservationId(ELREDORProcessGenericReservationRecordsUIBuilder instance, FormStringControl arg0)
+			public static void callNextLookupReservationId(ELREDORProcessGenericReservationRecordsUIBuilder instance, FormStringControl _control)
 			{
 				Stack<int> indexStack = instance.getCoCIndexStack("lookupReservationId");
-				Stack<int> currentStack = indexStack;
 				int index;
-				if (indexStack != null && lookupReservationIdList != null && currentStack.Count != 0 && (index = currentStack.Peek()) < lookupReservationIdList.Count)
+				if (indexStack != null && lookupReservationIdList != null && indexStack.Count != 0 && (index = indexStack.Peek()) < lookupReservationIdList.Count)
 				{
 					while (index < lookupReservationIdTypeList.Count && !instance.GetType().Equals(lookupReservationIdTypeList[index]) && !instance.GetType().IsSubclassOf(lookupReservationIdTypeList[index]))
 					{
@@ -370,22 +366,19 @@ namespace Dynamics.AX.Application
 					}
 					if (index >= lookupReservationIdList.Count)
 					{
-						currentStack.Pop();
-						currentStack.Push(index);
+						indexStack.Pop();
+						indexStack.Push(index);
 					}
 					else
 					{
 						LookupReservationIdDelegate nextWrapper = lookupReservationIdList[index];
-						ELREDORProcessGenericReservationRecordsUIBuilder target = instance;
-						FormStringControl formStringControl = arg0;
-						Stack<int> stack = currentStack;
-						stack.Pop();
-						stack.Push(index + 1);
-						nextWrapper(target, formStringControl);
+						indexStack.Pop();
+						indexStack.Push(index + 1);
+						nextWrapper(instance, _control);
 						return;
 					}
 				}
-				instance.lookupReservationIdImplementation(arg0);
+				instance.lookupReservationIdImplementation(_control);
 			}
 		}
 
