@@ -48,34 +48,30 @@ namespace Dynamics.AX.Application
             public static List<System.Type> reserveTypeList = new List<System.Type>(4);
 
             [DebuggerHidden]
-            public static ELREDORSalesReservation invokeConstructChain(ELREDORSalesReservation instance, Query arg0, int arg1)
+            public static ELREDORSalesReservation invokeConstructChain(ELREDORSalesReservation instance, Query _query, int _timeFence)
             {
-                Stack<int> chainStack = ELREDORSalesReservation.getConstructChainStack();
-                Stack<int> stack = chainStack;
-                if (chainStack != null && constructList != null && stack.Count != 0)
+                Stack<int> stack = ELREDORSalesReservation.getConstructChainStack();
+                if (stack != null && constructList != null && stack.Count != 0)
                 {
                     int index;
                     if ((index = stack.Peek()) < constructList.Count)
                     {
                         ELREDORSalesReservation.ConstructDelegate nextInChain = constructList[index];
-                        Query _query = arg0;
-                        int _timeFence = arg1;
                         stack.Pop(); stack.Push(index + 1);
                         return nextInChain.Invoke(_query, _timeFence);
                     }
                 }
-                return ELREDORSalesReservation.constructCore(arg0, arg1);
+                return ELREDORSalesReservation.constructCore(_query, _timeFence);
             }
 
             [DebuggerHidden]
-            public static void invokeReserveChain(ELREDORSalesReservation instance, QueryRun arg0)
+            public static void invokeReserveChain(ELREDORSalesReservation instance, QueryRun _queryrun)
             {
                 Stack<int> stack = instance.getChainStack("reserve");
-                Stack<int> stack1 = stack;
-                if (stack != null && reserveList != null && stack1.Count != 0)
+                if (stack != null && reserveList != null && stack.Count != 0)
                 {
                     int index;
-                    if ((index = stack1.Peek()) < reserveList.Count)
+                    if ((index = stack.Peek()) < reserveList.Count)
                     {
                         while (index < reserveTypeList.Count
                             && !(instance.GetType().Equals(reserveTypeList[index]) || instance.GetType().IsSubclassOf(reserveTypeList[index])))
@@ -85,25 +81,23 @@ namespace Dynamics.AX.Application
                         if (index < reserveList.Count)
                         {
                             ELREDORSalesReservation.ReserveDelegate nextInChain = reserveList[index];
-                            ELREDORSalesReservation _instance = instance;
-                            QueryRun _queryrun = arg0;
-                            stack1.Pop(); stack1.Push(index + 1);
-                            nextInChain.Invoke(_instance, _queryrun);
+                            stack.Pop(); stack.Push(index + 1);
+                            nextInChain.Invoke(instance, _queryrun);
                             return;
                         }
                         else
                         {
-                            stack1.Pop();
-                            stack1.Push(index);
+                            stack.Pop();
+                            stack.Push(index);
                         }
                     }
                 }
-                instance.reserveCore(arg0);
+                instance.reserveCore(_queryrun);
             }
         }
 
-        public delegate ELREDORSalesReservation ConstructDelegate(Query p0, int p1);
-        public delegate void ReserveDelegate(ELREDORSalesReservation p0, QueryRun p1);
+        public delegate ELREDORSalesReservation ConstructDelegate(Query _query, int _timeFence);
+        public delegate void ReserveDelegate(ELREDORSalesReservation _instance, QueryRun _queryrun);
 
         [DebuggerHidden]
         public static ELREDORSalesReservation construct([In] Query _query, [In] int _timeFence)
@@ -207,12 +201,11 @@ namespace Dynamics.AX.Application
         
         protected void reserveCore([In] QueryRun _queryrun)
         {
-            bool lv = false;
+            bool setScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORSalesReservation.xpp", "Dynamics.AX.Application.ELREDORSalesReservation::reserve", 19u);
-                lv = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORSalesReservation.reserve", (int) 1, "ixsalio");
-                ELREDORSalesReservation _local = this;
+                setScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORSalesReservation.reserve", 1, "ixsalio");
                 Common common = _queryrun.get(SalesLine.__k_SalesLineId);
                 if (common == null)
                 {
@@ -229,14 +222,14 @@ namespace Dynamics.AX.Application
                     _salesLine = new SalesLine();
                     _salesLine.SetNullCursor();
                 }
-                _local.reserveSalesLine(_salesLine);
+                this.reserveSalesLine(_salesLine);
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORSalesReservation.xpp", "Dynamics.AX.Application.ELREDORSalesReservation::reserve", 19u);
-                if (lv)
+                if (setScope)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORSalesReservation.reserve", (int) 1, "ixsalio");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORSalesReservation.reserve", 1, "ixsalio");
                 }
             }
         }
@@ -247,14 +240,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORSalesReservation.xpp", "Dynamics.AX.Application.ELREDORSalesReservation::reserveSalesLine", 41u);
                 InventUpd_Reservation reservation = null;
-                InventMovement _inventMovement = InventMovement.construct((Common) _salesLine);
-                decimal mvar_alreadyReserved = PredefinedFunctions.Abs(_inventMovement.transIdSum().reserved());
-                decimal mvar_quantityToBeReserved = _salesLine.QtyOrdered - mvar_alreadyReserved;
+                InventMovement _inventMovement = InventMovement.construct(_salesLine);
+                decimal alreadyReserved = PredefinedFunctions.Abs(_inventMovement.transIdSum().reserved());
+                decimal quantityToBeReserved = _salesLine.QtyOrdered - alreadyReserved;
                 Microsoft.Dynamics.Ax.Xpp.AxShared.Date _salesDate = !Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_salesLine.ShippingDateConfirmed) ? _salesLine.ShippingDateRequested : _salesLine.ShippingDateConfirmed;
                 prefixScope.PushPrefix(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ELREDOR", "ELREDOR006"), new object[] {_salesLine.SalesId, _salesLine.InventTransId, _salesLine.ItemId}));
-                if (Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(mvar_quantityToBeReserved, 0) ? Microsoft.Dynamics.Ax.Xpp.LessThanHelper.LessThan(_salesDate, generateDateRangeValue()) : false)
+                if (Microsoft.Dynamics.Ax.Xpp.GreaterThanHelper.GreaterThan(quantityToBeReserved, 0) && Microsoft.Dynamics.Ax.Xpp.LessThanHelper.LessThan(_salesDate, generateDateRangeValue()))
                 {
-                    reservation = InventUpd_Reservation.newMovement(_inventMovement, Microsoft.Dynamics.Ax.Xpp.UnaryMinusHelper.UnaryMinus(mvar_quantityToBeReserved), true);
+                    reservation = InventUpd_Reservation.newMovement(_inventMovement, Microsoft.Dynamics.Ax.Xpp.UnaryMinusHelper.UnaryMinus(quantityToBeReserved), true);
                     reservation.updateNow();
                 }
             }
@@ -295,14 +288,14 @@ namespace Dynamics.AX.Application
             {
                 this.chainStacks = new Dictionary<string, Stack<int>>();
             }
-            Stack<int> i;
-            if (this.chainStacks.TryGetValue(_methodName, out i))
+            Stack<int> stack;
+            if (this.chainStacks.TryGetValue(_methodName, out stack))
             {
-                return i;
+                return stack;
             }
-            i = new Stack<int>();
-            this.chainStacks.Add(_methodName, i);
-            return i;
+            stack = new Stack<int>();
+            this.chainStacks.Add(_methodName, stack);
+            return stack;
         }
         private void removeChainStack(string _methodName)
         {
