@@ -68,10 +68,10 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return nextconstruct(_query, _timeFence);
+            return constructCore(_query, _timeFence);
         }
 
-        public static ELREDORTransferReservation nextconstruct([In] Query _query, [In] int _timeFence)
+        public static ELREDORTransferReservation constructCore([In] Query _query, [In] int _timeFence)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool inPublisherScope = false;
@@ -142,18 +142,17 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                this.nextreserve(_queryrun);
+                this.reserveCore(_queryrun);
             }
         }
 
-        protected void nextreserve([In] QueryRun _queryrun)
+        protected void reserveCore([In] QueryRun _queryrun)
         {
             bool inPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORTransferReservation.xpp", "Dynamics.AX.Application.ELREDORTransferReservation::reserve", 19u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:ELREDORTransferReservation.reserve", 1, "ixsalio");
-                ELREDORTransferReservation reservation = this;
                 Common common = _queryrun.get(InventTransferLine.__k_InventTransferLineId);
                 if (common == null)
                 {
@@ -172,7 +171,7 @@ namespace Dynamics.AX.Application
                     inventTransferLine.SetNullCursor();
                 }
 
-                reservation.reserveInventTransferLine(inventTransferLine);
+                this.reserveInventTransferLine(inventTransferLine);
             }
             finally
             {
@@ -301,7 +300,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static ELREDORTransferReservation callNextConstruct(ELREDORTransferReservation instance, Query arg0, int arg1)
+            public static ELREDORTransferReservation callNextConstruct(ELREDORTransferReservation instance, Query _query, int _timeFence)
             {
                 Stack<int> stack = ELREDORTransferReservation.constructChainStack();
                 if ((stack != null) && (ELREDORTransferReservation.ELREDORTransferReservationCoCHelper.constructList != null) && (stack.Count > 0))
@@ -312,15 +311,15 @@ namespace Dynamics.AX.Application
                         ELREDORTransferReservation.ConstructDelegate next = ELREDORTransferReservation.ELREDORTransferReservationCoCHelper.constructList[index];
                         stack.Pop();
                         stack.Push((index + 1));
-                        return next(arg0, arg1);
+                        return next(_query, _timeFence);
                     }
                 }
 
-                return ELREDORTransferReservation.nextconstruct(arg0, arg1);
+                return ELREDORTransferReservation.constructCore(_query, _timeFence);
             }
 
             [DebuggerHidden]
-            public static void callNextReserve(ELREDORTransferReservation instance, QueryRun arg0)
+            public static void callNextReserve(ELREDORTransferReservation instance, QueryRun _queryrun)
             {
                 Stack<int> stack = instance.chainStack("reserve");
                 if ((stack != null) && (ELREDORTransferReservation.ELREDORTransferReservationCoCHelper.reserveList != null) && (stack.Count > 0))
@@ -348,13 +347,13 @@ namespace Dynamics.AX.Application
                             ELREDORTransferReservation.ReserveDelegate next = ELREDORTransferReservation.ELREDORTransferReservationCoCHelper.reserveList[index];
                             stack.Pop();
                             stack.Push((index + 1));
-                            next(instance, arg0);
+                            next(instance, _queryrun);
                             return;
                         }
                     }
                 }
 
-                instance.nextreserve(arg0);
+                instance.reserveCore(_queryrun);
             }
         }
 
