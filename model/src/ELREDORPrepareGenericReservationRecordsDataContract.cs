@@ -93,13 +93,13 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public ELREDORReservationAction parmReservationActionImpl([In] ELREDORReservationAction _reservationAction, [In, DefaultParameterValue(true)] bool returnThis)
         {
-            bool flag = false;
+            bool setScope = false;
             XppPrePostArgs _event = null;
             ELREDORReservationAction action;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORPrepareGenericReservationRecordsDataContract.xpp", "Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsDataContract::parmReservationAction", 13);
-                flag = ManagedSessionState.EnterPublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.parmReservationAction", 1, "ixsalio");
+                setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.parmReservationAction", 1, "ixsalio");
                 if ((preParmReservationAction != null) || (postParmReservationAction != null))
                 {
                     _event = new XppPrePostArgs(this);
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORPrepareGenericReservationRecordsDataContract.xpp", "Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsDataContract::parmReservationAction", 13);
-                if (flag)
+                if (setScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.parmReservationAction", 1, "ixsalio");
                 }
@@ -163,13 +163,13 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmReservationIdImpl([In] string _reservationId, [In, DefaultParameterValue(true)] bool returnThis)
         {
-            bool flag = false;
+            bool setScope = false;
             XppPrePostArgs _event = null;
             string str;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORPrepareGenericReservationRecordsDataContract.xpp", "Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsDataContract::parmReservationId", 20);
-                flag = ManagedSessionState.EnterPublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.parmReservationId", 1, "ixsalio");
+                setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.parmReservationId", 1, "ixsalio");
                 if ((preParmReservationId != null) || (postParmReservationId != null))
                 {
                     _event = new XppPrePostArgs(this);
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORPrepareGenericReservationRecordsDataContract.xpp", "Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsDataContract::parmReservationId", 20);
-                if (flag)
+                if (setScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.parmReservationId", 1, "ixsalio");
                 }
@@ -234,13 +234,13 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string parmQueryImpl([In] string _packedQuery, [In, DefaultParameterValue(true)] bool returnThis)
         {
-            bool flag = false;
+            bool setScope = false;
             XppPrePostArgs _event = null;
             string packedQuery;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORPrepareGenericReservationRecordsDataContract.xpp", "Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsDataContract::parmQuery", 27);
-                flag = ManagedSessionState.EnterPublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.parmQuery", 1, "ixsalio");
+                setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.parmQuery", 1, "ixsalio");
                 if ((preParmQuery != null) || (postParmQuery != null))
                 {
                     _event = new XppPrePostArgs(this);
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORPrepareGenericReservationRecordsDataContract.xpp", "Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsDataContract::parmQuery", 27);
-                if (flag)
+                if (setScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.parmQuery", 1, "ixsalio");
                 }
@@ -300,12 +300,12 @@ namespace Dynamics.AX.Application
         public Query getQueryImpl()
         {
             XppPrePostArgs _event = null;
-            bool flag = false;
+            bool setScope = false;
             Query query;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORPrepareGenericReservationRecordsDataContract.xpp", "Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsDataContract::getQuery", 32);
-                flag = ManagedSessionState.EnterPublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.getQuery", 1, "ixsalio");
+                setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.getQuery", 1, "ixsalio");
                 if ((preGetQuery != null) || (postGetQuery != null))
                 {
                     _event = new XppPrePostArgs(this);
@@ -326,7 +326,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORPrepareGenericReservationRecordsDataContract.xpp", "Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsDataContract::getQuery", 32);
-                if (flag)
+                if (setScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.getQuery", 1, "ixsalio");
                 }
@@ -363,12 +363,12 @@ namespace Dynamics.AX.Application
 
         public void setQueryImpl([In] Query _query)
         {
-            bool flag = false;
+            bool setScope = false;
             XppPrePostArgs _event = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORPrepareGenericReservationRecordsDataContract.xpp", "Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsDataContract::setQuery", 37);
-                flag = ManagedSessionState.EnterPublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.setQuery", 1, "ixsalio");
+                setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.setQuery", 1, "ixsalio");
                 if ((preSetQuery != null) || (postSetQuery != null))
                 {
                     _event = new XppPrePostArgs(this);
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORPrepareGenericReservationRecordsDataContract.xpp", "Dynamics.AX.Application.ELREDORPrepareGenericReservationRecordsDataContract::setQuery", 37);
-                if (flag)
+                if (setScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:ELREDORPrepareGenericReservationRecordsDataContract.setQuery", 1, "ixsalio");
                 }
@@ -489,11 +489,10 @@ namespace Dynamics.AX.Application
             public static ELREDORReservationAction nextParmReservationAction(ELREDORPrepareGenericReservationRecordsDataContract instance, ELREDORReservationAction value, bool returnThis)
             {
                 Stack<int> stack = instance.getCallStack("parmReservationAction");
-                Stack<int> stack2 = stack;
-                if (((stack != null) && (parmReservationActionList != null)) && (stack2.Count != 0))
+                if (stack != null && parmReservationActionList != null && stack.Count != 0)
                 {
                     int num;
-                    if ((num = stack2.Peek()) < parmReservationActionList.Count)
+                    if ((num = stack.Peek()) < parmReservationActionList.Count)
                     {
                         while (num < parmReservationActionTypeList.Count)
                         {
@@ -506,15 +505,12 @@ namespace Dynamics.AX.Application
                         if (num < parmReservationActionList.Count)
                         {
                             ELREDORPrepareGenericReservationRecordsDataContract.ParmReservationActionHandler handler = parmReservationActionList[num];
-                            ELREDORPrepareGenericReservationRecordsDataContract arg = instance;
-                            ELREDORReservationAction action = value;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(num + 1);
-                            return handler(arg, action);
+                            stack.Pop();
+                            stack.Push(num + 1);
+                            return handler(instance, value);
                         }
-                        stack2.Pop();
-                        stack2.Push(num);
+                        stack.Pop();
+                        stack.Push(num);
                     }
                 }
                 return instance.parmReservationActionImpl(value, returnThis);
@@ -524,11 +520,10 @@ namespace Dynamics.AX.Application
             public static string nextParmReservationId(ELREDORPrepareGenericReservationRecordsDataContract instance, string value, bool returnThis)
             {
                 Stack<int> stack = instance.getCallStack("parmReservationId");
-                Stack<int> stack2 = stack;
-                if (((stack != null) && (parmReservationIdList != null)) && (stack2.Count != 0))
+                if (stack != null && parmReservationIdList != null && stack.Count != 0)
                 {
                     int num;
-                    if ((num = stack2.Peek()) < parmReservationIdList.Count)
+                    if ((num = stack.Peek()) < parmReservationIdList.Count)
                     {
                         while (num < parmReservationIdTypeList.Count)
                         {
@@ -541,15 +536,12 @@ namespace Dynamics.AX.Application
                         if (num < parmReservationIdList.Count)
                         {
                             ELREDORPrepareGenericReservationRecordsDataContract.ParmReservationIdHandler handler = parmReservationIdList[num];
-                            ELREDORPrepareGenericReservationRecordsDataContract arg = instance;
-                            string str = value;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(num + 1);
-                            return handler(arg, str);
+                            stack.Pop();
+                            stack.Push(num + 1);
+                            return handler(instance, value);
                         }
-                        stack2.Pop();
-                        stack2.Push(num);
+                        stack.Pop();
+                        stack.Push(num);
                     }
                 }
                 return instance.parmReservationIdImpl(value, returnThis);
@@ -559,11 +551,10 @@ namespace Dynamics.AX.Application
             public static string nextParmQuery(ELREDORPrepareGenericReservationRecordsDataContract instance, string value, bool returnThis)
             {
                 Stack<int> stack = instance.getCallStack("parmQuery");
-                Stack<int> stack2 = stack;
-                if (((stack != null) && (parmQueryList != null)) && (stack2.Count != 0))
+                if (stack != null && parmQueryList != null && stack.Count != 0)
                 {
                     int num;
-                    if ((num = stack2.Peek()) < parmQueryList.Count)
+                    if ((num = stack.Peek()) < parmQueryList.Count)
                     {
                         while (num < parmQueryTypeList.Count)
                         {
@@ -576,15 +567,12 @@ namespace Dynamics.AX.Application
                         if (num < parmQueryList.Count)
                         {
                             ELREDORPrepareGenericReservationRecordsDataContract.ParmQueryHandler handler = parmQueryList[num];
-                            ELREDORPrepareGenericReservationRecordsDataContract arg = instance;
-                            string str = value;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(num + 1);
-                            return handler(arg, str);
+                            stack.Pop();
+                            stack.Push(num + 1);
+                            return handler(instance, value);
                         }
-                        stack2.Pop();
-                        stack2.Push(num);
+                        stack.Pop();
+                        stack.Push(num);
                     }
                 }
                 return instance.parmQueryImpl(value, returnThis);
@@ -594,11 +582,10 @@ namespace Dynamics.AX.Application
             public static Query nextGetQuery(ELREDORPrepareGenericReservationRecordsDataContract instance)
             {
                 Stack<int> stack = instance.getCallStack("getQuery");
-                Stack<int> stack2 = stack;
-                if (((stack != null) && (getQueryList != null)) && (stack2.Count != 0))
+                if (stack != null && getQueryList != null && stack.Count != 0)
                 {
                     int num;
-                    if ((num = stack2.Peek()) < getQueryList.Count)
+                    if ((num = stack.Peek()) < getQueryList.Count)
                     {
                         while (num < getQueryTypeList.Count)
                         {
@@ -611,14 +598,12 @@ namespace Dynamics.AX.Application
                         if (num < getQueryList.Count)
                         {
                             ELREDORPrepareGenericReservationRecordsDataContract.GetQueryHandler handler = getQueryList[num];
-                            ELREDORPrepareGenericReservationRecordsDataContract arg = instance;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(num + 1);
-                            return handler(arg);
+                            stack.Pop();
+                            stack.Push(num + 1);
+                            return handler(instance);
                         }
-                        stack2.Pop();
-                        stack2.Push(num);
+                        stack.Pop();
+                        stack.Push(num);
                     }
                 }
                 return instance.getQueryImpl();
@@ -628,11 +613,10 @@ namespace Dynamics.AX.Application
             public static void nextSetQuery(ELREDORPrepareGenericReservationRecordsDataContract instance, Query value)
             {
                 Stack<int> stack = instance.getCallStack("setQuery");
-                Stack<int> stack2 = stack;
-                if (((stack != null) && (setQueryList != null)) && (stack2.Count != 0))
+                if (stack != null && setQueryList != null && stack.Count != 0)
                 {
                     int num;
-                    if ((num = stack2.Peek()) < setQueryList.Count)
+                    if ((num = stack.Peek()) < setQueryList.Count)
                     {
                         while (num < setQueryTypeList.Count)
                         {
@@ -645,16 +629,13 @@ namespace Dynamics.AX.Application
                         if (num < setQueryList.Count)
                         {
                             ELREDORPrepareGenericReservationRecordsDataContract.SetQueryHandler handler = setQueryList[num];
-                            ELREDORPrepareGenericReservationRecordsDataContract arg = instance;
-                            Query query = value;
-                            Stack<int> stack3 = stack2;
-                            stack3.Pop();
-                            stack3.Push(num + 1);
-                            handler(arg, query);
+                            stack.Pop();
+                            stack.Push(num + 1);
+                            handler(instance, value);
                             return;
                         }
-                        stack2.Pop();
-                        stack2.Push(num);
+                        stack.Pop();
+                        stack.Push(num);
                     }
                 }
                 instance.setQueryImpl(value);
