@@ -53,9 +53,9 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Attributes.DataMember]
-        public virtual string parmReservationId([In] string _reservationId, [In, DefaultParameterValue(true)] bool set)
+        public virtual string parmReservationId([In] string _reservationId, [In, DefaultParameterValue(true)] bool _useCurrentValue)
         {
-            if (set)
+            if (_useCurrentValue)
             {
                 _reservationId = this.reservationId;
             }
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.chainStack("parmReservationId");
                     stack.Push(0);
-                    return ELREDORProcessGenericReservationRecordsDataContractCoCHelper.callNextParmReservationId(this, _reservationId, set);
+                    return ELREDORProcessGenericReservationRecordsDataContractCoCHelper.callNextParmReservationId(this, _reservationId, _useCurrentValue);
                 }
                 finally
                 {
@@ -79,11 +79,11 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return this.nextParmReservationId(_reservationId, set);
+            return this.parmReservationIdImpl(_reservationId, _useCurrentValue);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public string nextParmReservationId([In] string _reservationId, [In, DefaultParameterValue(true)] bool set)
+        public string parmReservationIdImpl([In] string _reservationId, [In, DefaultParameterValue(true)] bool _useCurrentValue)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool inPublisherScope = false;
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static string callNextParmReservationId(ELREDORProcessGenericReservationRecordsDataContract instance, string arg0, bool set)
+            public static string callNextParmReservationId(ELREDORProcessGenericReservationRecordsDataContract instance, string _reservationId, bool _useCurrentValue)
             {
                 Stack<int> stack = instance.chainStack("parmReservationId");
                 if ((stack != null) && (ELREDORProcessGenericReservationRecordsDataContract.ELREDORProcessGenericReservationRecordsDataContractCoCHelper.parmReservationIdList != null) && (stack.Count > 0))
@@ -218,12 +218,12 @@ namespace Dynamics.AX.Application
                             ELREDORProcessGenericReservationRecordsDataContract.ParmReservationIdDelegate next = ELREDORProcessGenericReservationRecordsDataContract.ELREDORProcessGenericReservationRecordsDataContractCoCHelper.parmReservationIdList[index];
                             stack.Pop();
                             stack.Push((index + 1));
-                            return next(instance, arg0);
+                            return next(instance, _reservationId);
                         }
                     }
                 }
 
-                return instance.nextParmReservationId(arg0, set);
+                return instance.parmReservationIdImpl(_reservationId, _useCurrentValue);
             }
         }
 

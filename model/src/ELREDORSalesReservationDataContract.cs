@@ -66,17 +66,17 @@ namespace Dynamics.AX.Application
 			}
 				if(ELREDORSalesReservationDataContractCoCHelper.parmQueryList.Count > 0)
 				{
-					Stack<int> a = null;
+					Stack<int> stack = null;
 					try
 					{
-						a = this.getCoCStack("parmQuery");
-						a.Push(0);
+						stack = this.getCoCStack("parmQuery");
+						stack.Push(0);
 						return ELREDORSalesReservationDataContractCoCHelper.nextParmQuery(this, _packedQuery, _useDefault);
 					}
 					finally
 					{
-						a.Pop();
-						if(a.Count <= 0)
+						stack.Pop();
+						if(stack.Count <= 0)
 						{
 							this.removeCoCStack("parmQuery");
 						}
@@ -107,12 +107,8 @@ namespace Dynamics.AX.Application
 						_packedQuery = CastHelper.ObjectToString(args.getArg("_packedQuery"));
 					}
 				}
-				string answer;
-				string ___TempStr;
 				packedQuery = _packedQuery;
-				answer = packedQuery;
-				___TempStr = answer;
-				___Result = ___TempStr;
+				___Result = packedQuery;
 				if(postParmQueryHandler != null)
 				{
 					args.setArg("_packedQuery", _packedQuery);
@@ -191,7 +187,7 @@ namespace Dynamics.AX.Application
 			public static List<Type> parmQueryTypeList = new List<Type>(4);
 
 			[DebuggerHidden]
-			public static string nextParmQuery(ELREDORSalesReservationDataContract instance, string arg0, bool _useDefault)
+			public static string nextParmQuery(ELREDORSalesReservationDataContract instance, string _packedQuery, bool _useDefault)
 			{
 				Stack<int> stack = instance.getCoCStack("parmQuery");
 				if(stack != null && parmQueryList != null && stack.Count != 0)
@@ -213,16 +209,16 @@ namespace Dynamics.AX.Application
 							ParmQueryDelegate next = parmQueryList[index];
 							stack.Pop();
 							stack.Push(index + 1);
-							return next(instance, arg0);
+							return next(instance, _packedQuery);
 						}
 						stack.Pop();
 						stack.Push(index);
 					}
 				}
-				return instance.parmQueryCore(arg0, _useDefault);
+				return instance.parmQueryCore(_packedQuery, _useDefault);
 			}
 		}
 
-		public delegate string ParmQueryDelegate(ELREDORSalesReservationDataContract p0, string p1);
+		public delegate string ParmQueryDelegate(ELREDORSalesReservationDataContract _instance, string _packedQuery);
 	}
 }
