@@ -241,29 +241,29 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (CoCStaticVariables == null)
+                    if (findCoCStack == null)
                     {
-                        CoCStaticVariables = new Stack<int>();
+                        findCoCStack = new Stack<int>();
                     }
-                    CoCStaticVariables.Push(0);
-                    return ELREDORParametersCoCHelper.original(null);
+                    findCoCStack.Push(0);
+                    return ELREDORParametersCoCHelper.nextFind(null);
                 }
                 finally
                 {
-                    CoCStaticVariables.Pop();
-                    if (CoCStaticVariables.Count <= 0)
+                    findCoCStack.Pop();
+                    if (findCoCStack.Count <= 0)
                     {
-                        CoCStaticVariables = null;
+                        findCoCStack = null;
                     }
                 }
             }
             else
             {
-                return original();
+                return findCore();
             }
         }
 
-        public static ELREDORParameters original()
+        public static ELREDORParameters findCore()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs eventArgs = default;
             bool popPublisherScope = false;
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
         __loopStateDictionary.Remove(identifier);
         }
 
-        public static Stack<int> CoCStaticVariables
+        public static Stack<int> findCoCStack
         {
             get
             {
@@ -374,22 +374,20 @@ namespace Dynamics.AX.Application
             }
             
             [DebuggerHidden]
-            public static ELREDORParameters original(ELREDORParameters instance)
+            public static ELREDORParameters nextFind(ELREDORParameters instance)
             {
-                Stack<int> threadStack = ELREDORParameters.CoCStaticVariables;
-                Stack<int> stack = threadStack;
-                if ((((threadStack != null) && (findList != null)) && (stack.Count != 0)) && (stack.Peek() < findList.Count))
+                Stack<int> stack = ELREDORParameters.findCoCStack;
+                if ((((stack != null) && (findList != null)) && (stack.Count != 0)) && (stack.Peek() < findList.Count))
                 {
                     int index = stack.Peek();
-                    FindDelegate temp = findList[index];
-                    Stack<int> stackTemporary = stack;
-                    stackTemporary.Pop();
-                    stackTemporary.Push(index + 1);
-                    return temp();
+                    FindDelegate next = findList[index];
+                    stack.Pop();
+                    stack.Push(index + 1);
+                    return next();
                 }
                 else
                 {
-                    return ELREDORParameters.original();
+                    return ELREDORParameters.findCore();
                 }
             }
         }
