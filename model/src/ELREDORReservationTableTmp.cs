@@ -179,11 +179,11 @@ namespace Dynamics.AX.Application
             return table;
         }
 
-        public delegate bool eqF_bool(System.Int64 p1, Dynamics.AX.Application.ELREDORReservationAction p2);
+        public delegate bool ExistDelegate(System.Int64 _inventTransRecId, Dynamics.AX.Application.ELREDORReservationAction _reservationAction);
 
-        public delegate ELREDORReservationTableTmp fF_ELREDORReservationTableTmp(System.Int64 p1, Dynamics.AX.Application.ELREDORReservationAction p2, System.Boolean p3);
+        public delegate ELREDORReservationTableTmp FindDelegate(System.Int64 _inventTransRecId, Dynamics.AX.Application.ELREDORReservationAction _reservationAction, System.Boolean _forUpdate);
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate fF_ELREDORReservationTableTmp_Pre, fF_ELREDORReservationTableTmp_Post, eqF_bool_Pre, eqF_bool_Post;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate findPreHandler, findPostHandler, existPreHandler, existPostHandler;
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -245,17 +245,17 @@ namespace Dynamics.AX.Application
 
                 xppSessionPublisherStarted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELREDORReservationTableTmp.find", 1, "ixsalio");
 
-                if (ELREDORReservationTableTmp.fF_ELREDORReservationTableTmp_Pre != null || ELREDORReservationTableTmp.fF_ELREDORReservationTableTmp_Post != null)
+                if (ELREDORReservationTableTmp.findPreHandler != null || ELREDORReservationTableTmp.findPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
 
-                    if (ELREDORReservationTableTmp.fF_ELREDORReservationTableTmp_Pre != null)
+                    if (ELREDORReservationTableTmp.findPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_inventTransRecId", _inventTransRecId);
                         xppPrePostArgs.addArg("_reservationAction", _reservationAction);
                         xppPrePostArgs.addArg("_forUpdate", _forUpdate);
 
-                        ELREDORReservationTableTmp.fF_ELREDORReservationTableTmp_Pre(xppPrePostArgs);
+                        ELREDORReservationTableTmp.findPreHandler(xppPrePostArgs);
 
                         _inventTransRecId = CastHelper.ObjectToInt64(xppPrePostArgs.getArg("_inventTransRecId"));
                         _reservationAction = (Dynamics.AX.Application.ELREDORReservationAction)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_reservationAction"));
@@ -263,21 +263,19 @@ namespace Dynamics.AX.Application
                     }
                 }
                 
-                ELREDORReservationTableTmp _tableBuffer_cna = new ELREDORReservationTableTmp();
+                ELREDORReservationTableTmp tableBuffer = new ELREDORReservationTableTmp();
                 if (_forUpdate)
                 {
-                    _tableBuffer_cna.selectForUpdate(_forUpdate);
+                    tableBuffer.selectForUpdate(_forUpdate);
                 }
 
-                _tableBuffer_cna.Find(_tableBuffer_cna.__tablehandle());
-                var recIdBuffer = _tableBuffer_cna;
-                binNode recIdCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr( recIdBuffer, ELREDORReservationTableTmp.__k_InventTransRecId_ID), new valueNode(_inventTransRecId), 18);
-                var actionBuffer = _tableBuffer_cna;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode( recIdCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr( actionBuffer, ELREDORReservationTableTmp.__k_ReservationAction_ID), new valueNode((System.Int32)_reservationAction), 18), 13), _tableBuffer_cna);
-                _tableBuffer_cna.EndFind();
-                ret = _tableBuffer_cna;
+                tableBuffer.Find(tableBuffer.__tablehandle());
+                binNode recIdCondition = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tableBuffer, ELREDORReservationTableTmp.__k_InventTransRecId_ID), new valueNode(_inventTransRecId), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode( recIdCondition, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tableBuffer, ELREDORReservationTableTmp.__k_ReservationAction_ID), new valueNode((System.Int32)_reservationAction), 18), 13), tableBuffer);
+                tableBuffer.EndFind();
+                ret = tableBuffer;
 
-                if (ELREDORReservationTableTmp.fF_ELREDORReservationTableTmp_Post != null)
+                if (ELREDORReservationTableTmp.findPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_inventTransRecId", _inventTransRecId);
                     xppPrePostArgs.setArg("_reservationAction", _reservationAction);
@@ -286,7 +284,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
 
-                    ELREDORReservationTableTmp.fF_ELREDORReservationTableTmp_Post(xppPrePostArgs);
+                    ELREDORReservationTableTmp.findPostHandler(xppPrePostArgs);
 
                     Microsoft.Dynamics.Ax.Xpp.Common returnRecord = CastHelper.ObjectToCommon(xppPrePostArgs.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
                     if (returnRecord != null && returnRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
@@ -354,16 +352,16 @@ namespace Dynamics.AX.Application
 
                 xppSessionPublisherStarted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELREDORReservationTableTmp.exist", 1, "ixsalio");
 
-                if (ELREDORReservationTableTmp.eqF_bool_Pre != null || ELREDORReservationTableTmp.eqF_bool_Post != null)
+                if (ELREDORReservationTableTmp.existPreHandler != null || ELREDORReservationTableTmp.existPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
 
-                    if (ELREDORReservationTableTmp.eqF_bool_Pre != null)
+                    if (ELREDORReservationTableTmp.existPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_inventTransRecId", _inventTransRecId);
                         xppPrePostArgs.addArg("_reservationAction", _reservationAction);
 
-                        ELREDORReservationTableTmp.eqF_bool_Pre(xppPrePostArgs);
+                        ELREDORReservationTableTmp.existPreHandler(xppPrePostArgs);
                     
                         _inventTransRecId = CastHelper.ObjectToInt64(xppPrePostArgs.getArg("_inventTransRecId"));
                         _reservationAction = (Dynamics.AX.Application.ELREDORReservationAction)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_reservationAction"));
@@ -372,7 +370,7 @@ namespace Dynamics.AX.Application
 
                 ret = CastHelper.ToBoolean(find(_inventTransRecId, _reservationAction).RecId);
 
-                if (ELREDORReservationTableTmp.eqF_bool_Post != null)
+                if (ELREDORReservationTableTmp.existPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_inventTransRecId", _inventTransRecId);
                     xppPrePostArgs.setArg("_reservationAction", _reservationAction);
@@ -380,7 +378,7 @@ namespace Dynamics.AX.Application
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(ret);
 
-                    ELREDORReservationTableTmp.eqF_bool_Post(xppPrePostArgs);
+                    ELREDORReservationTableTmp.existPostHandler(xppPrePostArgs);
 
                     ret = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
@@ -400,9 +398,9 @@ namespace Dynamics.AX.Application
         }
         public class ELREDORReservationTableTmpCoCHelper
         {
-            public static System.Collections.Generic.List<ELREDORReservationTableTmp.fF_ELREDORReservationTableTmp> findList = new System.Collections.Generic.List<ELREDORReservationTableTmp.fF_ELREDORReservationTableTmp>(4);
+            public static System.Collections.Generic.List<ELREDORReservationTableTmp.FindDelegate> findList = new System.Collections.Generic.List<ELREDORReservationTableTmp.FindDelegate>(4);
 
-            public static System.Collections.Generic.List<ELREDORReservationTableTmp.eqF_bool> existList = new System.Collections.Generic.List<ELREDORReservationTableTmp.eqF_bool>(4);
+            public static System.Collections.Generic.List<ELREDORReservationTableTmp.ExistDelegate> existList = new System.Collections.Generic.List<ELREDORReservationTableTmp.ExistDelegate>(4);
 
             [System.Diagnostics.DebuggerHidden()]
             public static ELREDORReservationTableTmp CallStaticChain_find(ELREDORReservationTableTmp instance, System.Int64 _inventTransRecId, Dynamics.AX.Application.ELREDORReservationAction _reservationAction, System.Boolean _forUpdate, System.Boolean _allowArtificallyForUpdateSuppression)
@@ -413,13 +411,10 @@ namespace Dynamics.AX.Application
                     var peek = callStackCounter.Peek();
                     if (peek < findList.Count)
                     {
-                        ELREDORReservationTableTmp.fF_ELREDORReservationTableTmp del = findList[peek];
-                        var _inventTransRecId2 = _inventTransRecId;
-                        var _reservationAction2 = _reservationAction;
-                        var _forUpdate2 = _forUpdate;
+                        ELREDORReservationTableTmp.FindDelegate del = findList[peek];
                         callStackCounter.Pop();
                         callStackCounter.Push(peek + 1);
-                        return del(_inventTransRecId2, _reservationAction2, _forUpdate2);
+                        return del(_inventTransRecId, _reservationAction, _forUpdate);
                     }
                 }
 
@@ -435,12 +430,10 @@ namespace Dynamics.AX.Application
                     var peek = callStackCounter.Peek();
                     if (peek < existList.Count)
                     {
-                        ELREDORReservationTableTmp.eqF_bool del = existList[peek];
-                        var _inventTransRecId2 = _inventTransRecId;
-                        var _reservationAction2 = _reservationAction;
+                        ELREDORReservationTableTmp.ExistDelegate del = existList[peek];
                         callStackCounter.Pop();
                         callStackCounter.Push(peek + 1);
-                        return del(_inventTransRecId2, _reservationAction2);
+                        return del(_inventTransRecId, _reservationAction);
                     }
                 }
 
