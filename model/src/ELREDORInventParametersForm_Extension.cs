@@ -56,12 +56,12 @@ namespace Dynamics.AX.Application
         /// </param>
         public static void init([In()] Dynamics.AX.Application.Forms.InventParameters _this)
         {
-            bool __runOriginal = false;
+            bool setScope = false;
             XppPrePostArgs __xppPrePostArgsStruct = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORInventParametersForm_Extension.xpp", "Dynamics.AX.Application.ELREDORInventParametersForm_Extension::init", 9);
-                __runOriginal = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORInventParametersForm_Extension.init", 1, "ixsalio");
+                setScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:ELREDORInventParametersForm_Extension.init", 1, "ixsalio");
                 if (initPreHandler != null || initPostHandler != null)
                 {
                     __xppPrePostArgsStruct = new XppPrePostArgs(_this);
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORInventParametersForm_Extension.xpp", "Dynamics.AX.Application.ELREDORInventParametersForm_Extension::init", 9);
-                if (__runOriginal)
+                if (setScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:ELREDORInventParametersForm_Extension.init", 1, "ixsalio");
                 }

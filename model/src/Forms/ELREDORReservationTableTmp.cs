@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.Forms
     public class ELREDORReservationTableTmp : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int _staticMethodInvocationCacheDummy;
+        public static readonly int formRunClassId;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.ELREDORReservationTableTmp __ELREDORReservationTableTmp;
@@ -43,12 +43,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return _staticMethodInvocationCacheDummy;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return _staticMethodInvocationCacheDummy;
+            return formRunClassId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                _staticMethodInvocationCacheDummy = PredefinedFunctions.ClassName2Id(@"FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id(@"FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.ELREDORReservationTableTmp");
             }
             catch (System.Exception ex)
@@ -240,25 +240,25 @@ namespace Dynamics.AX.Application.Forms
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXReservationBatch\AxForm_ELREDORReservationTableTmp.xpp", @"Dynamics.AX.Application.Forms.ELREDORReservationTableTmp::__InitializeExtDesign", 41u);
             publisherScopeSet = ManagedSessionState.EnterPublisherScope(@"form:ELREDORReservationTableTmp.__InitializeExtDesign", 1, "ixsalio");
              {
-               Form extFormCSharp = formRun.form();
-               FormBuildDesign extDesigncSharp;
-               FormBuildControl extControlcSharp;
-               FormBuildDataSource extDataSourcecSharp;
-               QuickFilterControlBuild extQuickFilterControlcSharp1;
+               Form extForm = formRun.form();
+               FormBuildDesign extDesign;
+               FormBuildControl extFilterGroup;
+               FormBuildDataSource extDataSource;
+               QuickFilterControlBuild extQuickFilter;
                
-               extDesigncSharp = extFormCSharp.design();
+               extDesign = extForm.design();
                
-               extDataSourcecSharp = extFormCSharp.dataSource(@"ELREDORReservationTableTmp");
+               extDataSource = extForm.dataSource(@"ELREDORReservationTableTmp");
 
-               extControlcSharp = extDesigncSharp.control(@"FilterGroup") as FormBuildControl;
+               extFilterGroup = extDesign.control(@"FilterGroup") as FormBuildControl;
                
-               extQuickFilterControlcSharp1 = extControlcSharp.addControlEx(@"QuickFilterControl", @"QuickFilter", null, true) as QuickFilterControlBuild;
+               extQuickFilter = extFilterGroup.addControlEx(@"QuickFilterControl", @"QuickFilter", null, true) as QuickFilterControlBuild;
                
-               extQuickFilterControlcSharp1.name(@"QuickFilter");
+               extQuickFilter.name(@"QuickFilter");
                
-               extQuickFilterControlcSharp1.targetControlName(@"Grid");
+               extQuickFilter.targetControlName(@"Grid");
               
-	        return extFormCSharp;
+	        return extForm;
              }
             }
             finally
