@@ -62,11 +62,11 @@ namespace Dynamics.AX.Application
 		[System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
 		protected void @new()
 		{
-			bool logFlag = false;
+			bool setScope = false;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsController.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsController::new", 10u);
-				logFlag = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsController.new", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsController.new", 1, "ixsalio");
 				base.@new();
 				this.parmClassName("ELREDORProcessGenericReservationRecordsService");
 				this.parmMethodName("processOperation");
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsController.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsController::new", 10u);
-				if (logFlag)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORProcessGenericReservationRecordsController.new", 1, "ixsalio");
 				}
@@ -113,12 +113,12 @@ namespace Dynamics.AX.Application
 		public static ELREDORProcessGenericReservationRecordsController constructCore()
 		{
 			XppPrePostArgs args = default;
-			bool logFlag = false;
+			bool setScope = false;
 			ELREDORProcessGenericReservationRecordsController ___Result;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsController.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsController::construct", 16u);
-				logFlag = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsController.construct", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsController.construct", 1, "ixsalio");
 				if(preConstructHandler != null || postConstructHandler != null)
 				{
 					args = new XppPrePostArgs(null);
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsController.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsController::construct", 16u);
-				if (logFlag)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORProcessGenericReservationRecordsController.construct", 1, "ixsalio");
 				}
@@ -182,12 +182,12 @@ namespace Dynamics.AX.Application
 
 		public static void mainCore([In]Args _args)
 		{
-			bool logFlag = false;
+			bool setScope = false;
 			XppPrePostArgs args = default;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsController.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsController::main", 25u);
-				logFlag = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsController.main", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsController.main", 1, "ixsalio");
 				if(preMainHandler != null || postMainHandler != null)
 				{
 					args = new XppPrePostArgs(null);
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsController.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsController::main", 25u);
-				if (logFlag)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORProcessGenericReservationRecordsController.main", 1, "ixsalio");
 				}
@@ -252,19 +252,19 @@ namespace Dynamics.AX.Application
 
 		protected bool validateCore()
 		{
-			bool logFlag = false;
+			bool setScope = false;
 			bool ___Result;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsController.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsController::validate", 30u);
-				logFlag = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsController.validate", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsController.validate", 1, "ixsalio");
 				___Result = true;
 				return ___Result;
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsController.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsController::validate", 30u);
-				if (logFlag)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORProcessGenericReservationRecordsController.validate", 1, "ixsalio");
 				}
@@ -300,12 +300,12 @@ namespace Dynamics.AX.Application
 
 		public void runCore()
 		{
-			bool logFlag = false;
+			bool setScope = false;
 			XppPrePostArgs args = default;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsController.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsController::run", 35u);
-				logFlag = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsController.run", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORProcessGenericReservationRecordsController.run", 1, "ixsalio");
 				if(preRunHandler != null || postRunHandler != null)
 				{
 					args = new XppPrePostArgs(this);
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORProcessGenericReservationRecordsController.xpp", "Dynamics.AX.Application.ELREDORProcessGenericReservationRecordsController::run", 35u);
-				if (logFlag)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORProcessGenericReservationRecordsController.run", 1, "ixsalio");
 				}

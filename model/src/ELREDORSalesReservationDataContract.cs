@@ -91,12 +91,12 @@ namespace Dynamics.AX.Application
 		public string parmQueryCore([In]string _packedQuery, [In][DefaultParameterValue(true)]bool _useDefault)
 		{
 			XppPrePostArgs args = default;
-			bool logFlag = false;
+			bool setScope = false;
 			string ___Result;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORSalesReservationDataContract.xpp", "Dynamics.AX.Application.ELREDORSalesReservationDataContract::parmQuery", 12u);
-				logFlag = ManagedSessionState.EnterPublisherScope("class:ELREDORSalesReservationDataContract.parmQuery", 1, "ixsalio");
+				setScope = ManagedSessionState.EnterPublisherScope("class:ELREDORSalesReservationDataContract.parmQuery", 1, "ixsalio");
 				if(preParmQueryHandler != null || postParmQueryHandler != null)
 				{
 					args = new XppPrePostArgs(this);
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit ("xppSource://Source/BRALERIXReservationBatch\\AxClass_ELREDORSalesReservationDataContract.xpp", "Dynamics.AX.Application.ELREDORSalesReservationDataContract::parmQuery", 12u);
-				if (logFlag)
+				if (setScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:ELREDORSalesReservationDataContract.parmQuery", 1, "ixsalio");
 				}
