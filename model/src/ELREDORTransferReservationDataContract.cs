@@ -2,8 +2,6 @@
  * Stores a packed query for transfer reservations. The transfer contract's parmQuery stores a query
  * given to it and returns the stored one when none is given.
  */
-using System;
-using Microsoft.Dynamics.Ax.Xpp;
 using Dynamics.AX.Application.Attributes;
 
 namespace Dynamics.AX.Application
